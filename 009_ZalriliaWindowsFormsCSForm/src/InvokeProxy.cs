@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+using Zalrilia.Windows.Forms.CSForm;
+using Zalrilia.Windows.Forms.CSForm.Args;
+using Zalrilia.Windows.Forms.CSForm.Menu;
+using Zalrilia.Windows.Forms.CSForm.Util;
+using Zalrilia.Windows.Forms.CSForm.UserControl;
+
+namespace Zalrilia.Windows.Forms.CSForm
+{
+    /// <summary>
+    /// Marshals an InvokeArgs callback onto the thread of its registered control. There is one
+    /// proxy per control, held until the control is disposed.
+    /// </summary>
+    public class InvokeProxy
+    {
+        #region Static Field
+        static Dictionary<Control, InvokeProxy> _InvokeProxys = new Dictionary<Control, InvokeProxy>();
+        #endregion
+
+        #region Protected Attribute
+        Control _Control;
+        protected Control Control
+        {
+            get
+            {
+                return _Control;
+            }
+        }
+        protected event EventHandler<InvokeArgs> Event_Invoke;
+        #endregion
+        #region Constructor
+        protected InvokeProxy(Control c, EventHandler<InvokeArgs> invokeEvent)
+        {
+            if (c != null || invokeEvent != null)
+            {
+                _Control = c;
+                this.Event_Invoke = invokeEvent;
+            }
+        }
+        #endregion
+
+        #region Static Method
+
+        public static void CreateInvokeProxy(Control c, EventHandler<InvokeArgs> invokeEvent)
+        {
+            if (c != null && !c.IsDisposed && invokeEvent != null)
+            {
+                // A second registration for the same control is ignored and keeps the first
+                // handler.
+                if (!_InvokeProxys.ContainsKey(c))
+                {
+                    c.Disposed += new EventHandler(c_Disposed);
+                    _InvokeProxys.Add(c, new InvokeProxy(c, invokeEvent));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Dropping the entry on dispose stops the static dictionary from holding the control
+        /// alive.
+        /// </summary>
+        static void c_Disposed(object sender, EventArgs e)
+        {
+            Control c = sender as Control;
+            if (c!=null && _InvokeProxys.ContainsKey(c))
+            {
+                _InvokeProxys.Remove(c);
+            }
+        }
+
+        /// <summary>
+        /// Does nothing for an unregistered or disposed control. Exceptions from the handler are
+        /// written to the console and not rethrown.
+        /// </summary>
+        public static void Do(Control c, InvokeArgs e)
+        {
+            try
+            {
+                if (c != null && !c.IsDisposed)
+                {
+                    if (_InvokeProxys.ContainsKey(c))
+                    {
+                        _InvokeProxys[c].Do(e);
+                    }
+                }
+            }
+            catch (Exception Ex)
+            {
+                Console.Write(string.Format("Errro:public class InvokeProxy \r\n public static void Do(System.Windows.Forms.Control c, Args.InvokeArgs e) \r\n {0}", Ex.Message));
+            }
+        }
+        #endregion
+
+        #region Protected Method
+        protected void Do(InvokeArgs e)
+        {
+            if (_Control != null && !_Control.IsDisposed && Event_Invoke != null)
+            {
+                if (_Control.InvokeRequired)
+                {
+                    // Invoke blocks until the UI thread has run the handler.
+                    _Control.Invoke(Event_Invoke, _Control,e);
+                }
+                else
+                {
+                    Event_Invoke(_Control, e);
+                }
+            }
+        }
+        #endregion
+    }
+}
