@@ -73,7 +73,7 @@ namespace Zalrilia.UserManage.DataConvert
         /// <summary>
         /// 加载自定义类型
         /// </summary>
-        public static T LoadProtoBuf<T>(byte[] buffer)
+        public static T LoadProtoBuf<T>(this byte[] buffer)
         {
             try
             {

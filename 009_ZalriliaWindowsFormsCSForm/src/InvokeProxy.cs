@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Zalrilia.Windows.Forms.CSForm;
 using Zalrilia.Windows.Forms.CSForm.Args;
 using Zalrilia.Windows.Forms.CSForm.Menu;
-using Zalrilia.Windows.Forms.CSForm.Util;
 using Zalrilia.Windows.Forms.CSForm.UserControl;
 
 namespace Zalrilia.Windows.Forms.CSForm

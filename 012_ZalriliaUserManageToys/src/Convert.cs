@@ -115,7 +115,7 @@ namespace Zalrilia.UserManage.Toys
         /// </summary>
         /// <param name="o"></param>
         /// <returns></returns>
-        public static int ToInt(object o)
+        public static int ToInt(this object o)
         {
             // A null string argument binds to ToInt(string) rather than this overload, so a
             // literal null here yields 0.

@@ -4,18 +4,13 @@ using System.Text;
 using Zalrilia.UserManage.UI.Forms;
 using Zalrilia.UserManage.ApiComm;
 using Zalrilia.UserManage.ApiData;
-using Zalrilia.Windows.Forms.CSForm.Command;
 using Zalrilia.Windows.Forms.CSForm.Args;
-using Zalrilia.UserManage.Mod.InnerControlProtocol;
 using Zalrilia.UserManage.Toys;
 using Zalrilia.UserManage.Mod;
 using Zalrilia.Windows.Forms.CSForm.Menu;
 using Zalrilia.Windows.Forms.CSForm.UserControl;
 using Zalrilia.UserManage.BLL;
-using Zalrilia.UserManage.Mod.ManageData;
-using Zalrilia.UserManage.Menu;
 using Zalrilia.Windows.Forms.CSForm;
-using Zalrilia.UserManage.Mod.LimitProtocol;
 using Zalrilia.UserManage.Mod.AccountProtocol;
 
 namespace Zalrilia.UserManage.Forms

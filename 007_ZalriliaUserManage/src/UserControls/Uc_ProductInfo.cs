@@ -4,7 +4,6 @@ using Zalrilia.UserManage.Toys;
 using Zalrilia.Windows.Forms.CSForm;
 using Zalrilia.UserManage.UI.Forms;
 using Zalrilia.UserManage.UI.Buttons;
-using Zalrilia.UserManage.UI.Toys;
 
 namespace Zalrilia.UserManage.UserControls
 {

@@ -52,6 +52,12 @@ namespace Zalrilia.Windows.Forms.CSForm.Args
         #region Contructor
         public InvokeArgs()
         { }
+        public InvokeArgs(string type)
+            : this(type, null, null)
+        { }
+        public InvokeArgs(string type, string text)
+            : this(type, text, null)
+        { }
         public InvokeArgs(string type,string text,object content)
         {
             Type = type;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Zalrilia.Windows.Forms.CSForm.Util;
 using Zalrilia.Windows.Forms.CSForm.Args;
 using Zalrilia.Windows.Forms.CSForm;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Zalrilia.Windows.Forms.CSForm;
-using Zalrilia.Windows.Forms.CSForm.Util;
 
 namespace Zalrilia.Windows.Forms.CSForm.UserControl
 {

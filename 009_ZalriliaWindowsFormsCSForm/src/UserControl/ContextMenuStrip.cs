@@ -69,6 +69,10 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
             return item;
         }
 
+        public ToolStripItem CreateItem(Int32 buttonType, String buttonText)
+        {
+            return this.CreateItem(buttonType, buttonText, null, null);
+        }
         public ToolStripItem CreateItem(Int32 buttonType, String buttonText, Image image, Object content)
         {
             ToolStripItem item = new ToolStripMenuItem(buttonText);

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Zalrilia.Windows.Forms.CSForm;
 using Zalrilia.Windows.Forms.CSForm.Args;
 using Zalrilia.Windows.Forms.CSForm.Menu;
-using Zalrilia.Windows.Forms.CSForm.Util;
 
 namespace Zalrilia.Windows.Forms.CSForm.UserControl
 {
@@ -432,7 +431,14 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
             AddToolStripButton(ToolButtonType.Help, PrineLinResource.img_Bt_Help);
             AddToolStripButton(ToolButtonType.Close, PrineLinResource.img_Bt_Close);
             AddToolStripButton(ToolButtonType.Exit, PrineLinResource.img_Bt_Exit);
-   
+            // Every other type gets a button too, so that subclasses find one for each type.
+            foreach (ToolButtonType eType in Enum.GetValues(typeof(ToolButtonType)))
+            {
+                if (eType != ToolButtonType.None && this[eType] == null)
+                {
+                    AddToolStripButton(eType, PrineLinResource.img_Bt);
+                }
+            }
         }
         /// <summary>
         /// 设置动作按钮可用性

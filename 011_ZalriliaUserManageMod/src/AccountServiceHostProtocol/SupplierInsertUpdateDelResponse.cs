@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using Zalrilia.UserManage.Mod.Utility;
 namespace Zalrilia.UserManage.Mod.AccountServiceHostProtocol
 {
     [Serializable]

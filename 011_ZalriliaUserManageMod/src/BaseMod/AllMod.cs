@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Zalrilia.UserManage.Mod.Enum;
-using Zalrilia.UserManage.Mod.CustomerMod;
-using Zalrilia.UserManage.Mod.FrameworkMod;
-using Zalrilia.UserManage.Mod.ProductMod;
 
 namespace Zalrilia.UserManage.Mod.BaseMod
 {

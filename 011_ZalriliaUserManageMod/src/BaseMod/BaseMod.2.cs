@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Zalrilia.UserManage.Utils;
 
 namespace Zalrilia.UserManage.Mod.BaseMod
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Toy;
 
 namespace Zalrilia.UserManage.Mod.BaseMod
 {

@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using ToysRegister;
 using System.ComponentModel;
 
 namespace Zalrilia.UserManage.Mod.BaseMod

@@ -1,5 +1,3 @@
-using Zalrilia.Toys.protocol.me;
-using Zalrilia.UserManage.Mod.UserManagementMod;
 using System.Collections.Generic;
 
 namespace Zalrilia.UserManage.Mod.BaseMod

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Zalrilia.DBAccess.Mod;
 using ProtoBuf;
 
 namespace Zalrilia.UserManage.Mod.BaseMod

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using System.ComponentModel;
-using Toys;
 namespace Zalrilia.UserManage.Mod.BaseMod
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ProtoBuf;
-using Zalrilia.DBAccess.Mod;
 
 namespace Zalrilia.UserManage.Mod.BaseMod
 {

@@ -1,5 +1,4 @@
 using System;
-using Toy;
 
 namespace Zalrilia.UserManage.Mod.BaseMod
 {

@@ -3,7 +3,6 @@ using Zalrilia.Windows.Forms.CSForm;
 using Zalrilia.UserManage;
 using Zalrilia.UserManage.Toys;
 using Zalrilia.UserManage.UI;
-using Zalrilia.UserManage.UI.ToolTips;
 
 namespace Zalrilia.UserManage.UI.Buttons
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Zalrilia.UserManage.BLL.Cache;
 using Zalrilia.UserManage.UI.ContextMenuStrips;
 using Zalrilia.Windows.Forms.CSForm;
 using Zalrilia.UserManage.Toys;

@@ -10,9 +10,6 @@ using Zalrilia.UserManage.ApiData;
 using Zalrilia.UserManage.Mod.AccountServiceHostProtocol;
 using Zalrilia.UserManage.DataConvert;
 using Zalrilia.UserManage.Toys;
-using Zalrilia.UserManage.Mod.InnerProtocol;
-using Zalrilia.UserManage.Menu;
-using Zalrilia.UserManage.Mod.LimitProtocol;
 using Zalrilia.UserManage.Mod.AccountProtocol;
 
 namespace Zalrilia.UserManage.UI.Comboxs

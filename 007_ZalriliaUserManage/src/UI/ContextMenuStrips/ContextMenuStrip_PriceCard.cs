@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Zalrilia.UserManage.LocalData;
 using Zalrilia.UserManage.Toys;
 using Zalrilia.UserManage.UI.Buttons;
-using Zalrilia.UserManage.UI.ToolStripItems;
 using Zalrilia.Windows.Forms.CSForm;
 using Zalrilia.Windows.Forms.CSForm.Args;
 using Zalrilia.Windows.Forms.CSForm.Menu;

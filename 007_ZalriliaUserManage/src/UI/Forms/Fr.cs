@@ -19,10 +19,8 @@ using Zalrilia.UserManage.UI.ToolStrips;
 using System.Threading;
 using Zalrilia.UserManage.ApiComm;
 using Zalrilia.UserManage.UI.Buttons;
-using Zalrilia.UserManage.UI.ContextMenus;
 using Zalrilia.UserManage.UI.TreeViews;
 using System.Configuration;
-using Zalrilia.UserManage.BLL.ApiFuncCode;
 using ToolStrip = Zalrilia.Windows.Forms.CSForm.UserControl.ToolStrip;
 
 namespace Zalrilia.UserManage.UI.Forms

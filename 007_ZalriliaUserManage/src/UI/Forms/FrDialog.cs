@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Zalrilia.Facility;
-using Zalrilia.Facility.Constant;
 using Zalrilia.UserManage.Mod;
-using Zalrilia.Message.SysMessage;
 namespace Zalrilia.UserManage.UI.Forms
 {
     public partial class FrDialog : Fr

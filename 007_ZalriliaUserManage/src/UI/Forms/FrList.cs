@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Zalrilia.Windows.Forms.CSForm;
 using Zalrilia.Windows.Forms.CSForm.Args;
 using Zalrilia.UserManage.ApiData;
-using Zalrilia.UserManage.Mod.DBSvrMsg;
 using Zalrilia.UserManage.Toys;
 using Zalrilia.UserManage.UI.ToolStrips;
 using Zalrilia.UserManage.BLL;

@@ -9,7 +9,6 @@ using Zalrilia.UserManage.ApiData;
 using Zalrilia.UserManage.Toys;
 using Zalrilia.UserManage.DataConvert;
 using Zalrilia.UserManage.ApiComm;
-using Zalrilia.UserManage.UI.Columns;
 using Zalrilia.UserManage.UI.ToolStrips;
 using Zalrilia.UserManage.UI.Buttons;
 using Zalrilia.UserManage.UI.ContextMenuStrips;

@@ -12,7 +12,6 @@ using Zalrilia.Windows.Forms.CSForm.UserControl;
 using Zalrilia.Windows.Forms.CSForm;
 using Zalrilia.Windows.Forms.CSForm.Menu;
 using Zalrilia.Windows.Forms.CSForm.Args;
-using Zalrilia.Windows.Forms.CSForm.Template;
 
 using Zalrilia.UserManage.Mod.AccountServiceHostProtocol;
 using Zalrilia.UserManage.BLL;

@@ -11,7 +11,6 @@ using Zalrilia.UserManage.ApiComm;
 using Zalrilia.UserManage.DataConvert;
 using Zalrilia.UserManage.Mod.AccountServiceHostProtocol;
 using Zalrilia.Windows.Forms.CSForm.Menu;
-using Zalrilia.Windows.Forms.CSForm.Authority;
 using Zalrilia.UserManage.UI.GridViews;
 
 namespace Zalrilia.UserManage.UI.Forms

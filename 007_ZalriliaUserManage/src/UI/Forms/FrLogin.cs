@@ -14,7 +14,6 @@ using Zalrilia.UserManage.Toys;
 using Zalrilia.UserManage.BLL;
 using Zalrilia.UserManage.UI;
 using System.Configuration;
-using Zalrilia.UserManage.UI.Classes;
 using System.Management;
 
 namespace Zalrilia.UserManage.UI.Forms

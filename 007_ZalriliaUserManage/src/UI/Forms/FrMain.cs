@@ -17,7 +17,6 @@ using Zalrilia.Windows.Forms.CSForm.UserControl;
 using Zalrilia.UserManage.UI.UserControls;
 using Zalrilia.Windows.Forms;
 using System.Drawing;
-using Zalrilia.Windows.Forms.CSForm.Convert;
 
 namespace Zalrilia.UserManage.UI.Forms
 {

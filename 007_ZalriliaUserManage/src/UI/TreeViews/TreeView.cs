@@ -9,7 +9,6 @@ using Zalrilia.Windows.Forms.CSForm.UserControl;
 
 
 using Zalrilia.UserManage.Mod.BaseMod;
-using Zalrilia.UserManage.UI.ContextMenus;
 using Zalrilia.UserManage.UI.Buttons;
 using Zalrilia.UserManage.UI.Images;
 using Zalrilia.UserManage.UI.Forms;

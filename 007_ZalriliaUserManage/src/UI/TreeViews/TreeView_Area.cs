@@ -4,7 +4,6 @@ using Zalrilia.Windows.Forms.CSForm.Args;
 
 
 using Zalrilia.UserManage.Mod.BaseMod;
-using Zalrilia.UserManage.UI.ContextMenus;
 using Zalrilia.UserManage.UI.Buttons;
 using Zalrilia.UserManage.UI.Images;
 using Zalrilia.UserManage.Toys;

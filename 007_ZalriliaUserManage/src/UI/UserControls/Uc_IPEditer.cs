@@ -12,9 +12,7 @@ using Zalrilia.UserManage.ApiComm;
 using Zalrilia.UserManage.ApiData;
 using Zalrilia.UserManage.Mod.AccountServiceHostProtocol;
 using Zalrilia.UserManage.DataConvert;
-using Zalrilia.UserManage.Mod.InnerProtocol;
 using Zalrilia.UserManage.Mod;
-using Zalrilia.UserManage.Mod.LimitProtocol;
 using Zalrilia.UserManage.Mod.AccountProtocol;
 
 namespace Zalrilia.UserManage.UI.UserControls
