@@ -216,6 +216,10 @@ using ProtoBuf;
         }
         private string _StateName;
         /// <summary>
+        /// Display only: the name of the account's member.
+        /// </summary>
+        public string MemberName { get; set; }
+        /// <summary>
         /// Holds wire fields that this class has no member for, so they survive a read-and-write
         /// round trip instead of being dropped.
         /// </summary>
