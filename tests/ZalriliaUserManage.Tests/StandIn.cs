@@ -1,0 +1,90 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using Xunit;
+using Zalrilia.UserManage.ApiData;
+using Zalrilia.UserManage.BLL;
+using Zalrilia.UserManage.StandIn;
+using Zalrilia.UserManage.Toys;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZalriliaUserManage.Tests
+{
+    /// <summary>
+    /// One stand-in server for the whole run, and a login through the program's own LoginBLL.
+    /// </summary>
+    public static class StandIn
+    {
+        static Server _Server;
+
+        public static int Port
+        {
+            get
+            {
+                lock (typeof(StandIn))
+                {
+                    if (_Server == null)
+                    {
+                        _Server = new Server(new Services(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data")));
+                        _Server.Start(0);
+                    }
+                    return _Server.Port;
+                }
+            }
+        }
+
+        public static void UseLanguage()
+        {
+            if (!Local.IsActived)
+            {
+                Local.ScanPath(FilePath.LanguageFolder);
+                Local.ActiveCultrue = CultureInfo.CurrentCulture;
+            }
+        }
+
+        public static LoginMod LoginModFor(string loginName, string password)
+        {
+            return new LoginMod
+            {
+                PServersTypeList = new byte[] { 0x90 },
+                ServersTypeListNumber = 1,
+                StrClientIP = System.Text.Encoding.Default.GetBytes("127.0.0.1"),
+                UPort = Port,
+                StrLoginID = System.Text.Encoding.Default.GetBytes(loginName),
+                StrPWD = System.Text.Encoding.Default.GetBytes(password),
+                LTimeOut = 5000,
+            };
+        }
+
+        /// <summary>
+        /// Logs in through LoginBLL and returns the last progress step it reported.
+        /// </summary>
+        public static LoginProgressArgs Login(string loginName, string password)
+        {
+            UseLanguage();
+            LoginProgressArgs result = null;
+            var done = new ManualResetEvent(false);
+            EventHandler<LoginProgressArgs> onProgress = (s, e) =>
+            {
+                if (e.LoginProgess == LoginProgressArgs.LoginProgesses.Sucess || e.LoginProgess == LoginProgressArgs.LoginProgesses.LoginFail)
+                {
+                    result = e;
+                    done.Set();
+                }
+            };
+            LoginBLL.LoginProgressChangedEventHandler += onProgress;
+            try
+            {
+                LoginBLL.Login(LoginModFor(loginName, password));
+                Assert.True(done.WaitOne(10000), "no login result");
+                return result;
+            }
+            finally
+            {
+                LoginBLL.LoginProgressChangedEventHandler -= onProgress;
+            }
+        }
+    }
+}
