@@ -11,16 +11,6 @@ namespace Zalrilia.UserManage.Comboxs
     public partial class Combox_Companys: Zalrilia.Windows.Forms.CSForm.UserControl.ComboBox
     {
         private IContainer components = null;
-        public Combox_Companys():base(false)
-        {
-            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
-            {
-                return;
-            }
-
-            InitializeComponent();                                    
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -36,15 +26,11 @@ namespace Zalrilia.UserManage.Comboxs
             // 
             // Combox_CompanyManage
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.DropDownWidth = 224;
-            this.IsAddEmptyTopItem = false;
+            this._IsAddNullTopItem = false;
             this.ItemHeight = 14;
-            this.KeyUpAction = Zalrilia.Windows.Forms.CSForm.UserControl.KeyUpAction.FindMatch;
             this.Size = new System.Drawing.Size(155, 22);
             this.TabIndex = 8;
-            this.Load += new System.EventHandler(this.Combox_Companys_Load);
             this.ResumeLayout(false);
          }
     }

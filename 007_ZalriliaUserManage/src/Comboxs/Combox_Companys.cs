@@ -8,7 +8,7 @@ namespace Zalrilia.UserManage.Comboxs
     /// The box holds one fixed item with value 2, and SetDefaultDataSource ignores
     /// isAddNullTopItem.
     /// </summary>
-    class Combox_Companys : Windows.Forms.CSForm.UserControl.ComboBox
+    public partial class Combox_Companys : Windows.Forms.CSForm.UserControl.ComboBox
     {
         public int SelectedCompany
         {
@@ -33,6 +33,7 @@ namespace Zalrilia.UserManage.Comboxs
             {
                 return;
             }
+            InitializeComponent();
             SetDefaultDataSource(false);
             // Index 0 always exists here because SetDefaultDataSource always adds exactly one
             // item.

@@ -47,7 +47,7 @@ namespace Zalrilia.UserManage.Comboxs
         public Combox_Sexes()
             : base()
         {
-            if (DesignMode.IsDesignMode)
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 return;
             }

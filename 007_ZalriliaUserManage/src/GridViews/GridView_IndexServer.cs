@@ -42,7 +42,7 @@ namespace Zalrilia.UserManage.GridViews
         {
             // Columns are built only at run time, so the designer does not serialize them into the
             // form as duplicates.
-            if (!DesignMode.IsDesignMode)
+            if (!Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 DataGridViewCheckBoxColumn column = new DataGridViewCheckBoxColumn();
                 column.Name = "ischecked";

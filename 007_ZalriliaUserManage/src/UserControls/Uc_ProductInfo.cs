@@ -90,7 +90,7 @@ namespace Zalrilia.UserManage.UserControls
         {
             // Tag holds 1 or 2 and flips on each click. The designer starts it as the string "1";
             // Convert.ToInt32 accepts both the string and the int that SetPB stores.
-            this.SetPB(Convert.ToInt32(this.pb_Status.Tag) == 1 ? 2 : 1);
+            this.SetPB(System.Convert.ToInt32(this.pb_Status.Tag) == 1 ? 2 : 1);
         }
 
         /// <summary>

@@ -137,4 +137,49 @@ namespace Zalrilia.UserManage.Mod.OrderSignalSystem {
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
+
+  /// <summary>
+  /// Asks the order-signal server for what the order-follow screen lists: publishers, indicators
+  /// and signal accounts.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"search_indicators_req")]
+  public class search_indicators_req : global::ProtoBuf.IExtensible {
+    private uint _exchangeid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"exchangeid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint exchangeid {
+      get { return _exchangeid; }
+      set { _exchangeid = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"search_indicators_rsp")]
+  public class search_indicators_rsp : global::ProtoBuf.IExtensible {
+    private error_info _error;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public error_info error {
+      get { return _error; }
+      set { _error = value; }
+    }
+    private readonly scg::List<publisher_info> _publishers = new scg::List<publisher_info>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"publishers", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public scg::List<publisher_info> publishers {
+      get { return _publishers; }
+    }
+    private readonly scg::List<indicator_info> _indicators = new scg::List<indicator_info>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"indicators", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public scg::List<indicator_info> indicators {
+      get { return _indicators; }
+    }
+    private readonly scg::List<user_info> _users = new scg::List<user_info>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"users", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public scg::List<user_info> users {
+      get { return _users; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
 }

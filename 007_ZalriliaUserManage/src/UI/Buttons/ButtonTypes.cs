@@ -228,6 +228,65 @@ namespace Zalrilia.UserManage.UI.Buttons
         public const int Relation = 78;
         #endregion
 
+        #region 其他名称
+        // Other names that the parts use for the buttons above.
+        public const int ADD = Add;
+        public const int EDIT = Update;
+        public const int DELETE = Delete;
+        public const int DETAIL = Detail;
+        public const int CLOSE = Close;
+        public const int CANCEL = Cancel;
+        public const int RESET = Reset;
+        public const int SEARCH = Search;
+        public const int CLEAR = Clear;
+        public const int IMPORT = Import;
+        public const int EXPORT = Export;
+        public const int SAVE = Save;
+        public const int PRINT = Print;
+        public const int TOFIRST = ToFirst;
+        public const int TOUP = ToUp;
+        public const int TODOWN = ToDown;
+        public const int TOLAST = ToLast;
+        public const int REFRESH = Refresh;
+        public const int SELECTCOLUMNS = SelectColumns;
+        public const int CheckAll = CheckedAll;
+        public const int UnCheckAll = UnCheckedAll;
+        public const int AntiSelect = AntiChecked;
+        public const int CheckList_Add = CheckedAll;
+        public const int CheckList_Init = UnCheckedAll;
+        public const int CheckList_SearchLogs = AntiChecked;
+        #endregion
+
+        #region 其他按钮
+        public const int Copy = 79;
+        public const int SettingLocal = 80;
+        public const int ShowLunch = 81;
+        public const int OpenNetWork4 = 82;
+        public const int AreaAdd = 83;
+        public const int AreaEdit = 84;
+        public const int AreaDelete = 85;
+        public const int AreaManage = 86;
+        public const int AreaRelieveRisk = 87;
+        public const int SystemLogDetailOpen = 88;
+        public const int InfoCode_Enterprise = 89;
+        public const int InfoCode_Sys = 90;
+        public const int BillNote_Send = 91;
+        public const int BillNote_Finish = 92;
+        public const int EDIT_PERMISSION = 93;
+        public const int END_SESSION = 94;
+        public const int Use = 95;
+        public const int OptionItem_MoneyA = 96;
+        public const int PriceCard_Close = 97;
+        public const int PriceCard_Left = 98;
+        public const int PriceCard_Right = 99;
+        public const int PriceCard_Hone = 100;
+        public const int PriceCard_All = 101;
+        public const int PriceCard_FontSize = 102;
+        public const int PriceCard_ShowNULL = 103;
+        public const int PriceCard_AutoOfferHaveOrder = 104;
+        public const int PriceCard_OfferTimeSet = 105;
+        #endregion
+
         /// <summary>
         /// Builds the resource key from the number and resolves it through Local. For example,
         /// Search (14) is looked up as "Button_14".

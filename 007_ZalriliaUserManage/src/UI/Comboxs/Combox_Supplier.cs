@@ -55,7 +55,7 @@ namespace Zalrilia.UserManage.UI.Comboxs
         public Combox_Supplier()
             : base()
         {
-            if (DesignMode.IsDesignMode)
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 return;
             }

@@ -19,18 +19,18 @@ namespace Zalrilia.UserManage.UI.ContextMenuStrips
                 return;
             // Item ids are ButtonType values cast to int, and the text comes from ButtonTypes.
             // Separators group the items as add/edit, delete/manage, then relieve risk.
-            int bt = (int)ButtonType.AreaAdd;
+            int bt = (int)ButtonTypes.AreaAdd;
             AddItem(bt, ButtonTypes.GetText(bt));
-            bt = (int)ButtonType.AreaEdit;
+            bt = (int)ButtonTypes.AreaEdit;
             AddItem(bt, ButtonTypes.GetText(bt));
             this.Items.Add(new ToolStripSeparator());
-            bt = (int)ButtonType.AreaDelete;
+            bt = (int)ButtonTypes.AreaDelete;
             AddItem(bt, ButtonTypes.GetText(bt));
-            bt = (int)ButtonType.AreaManage;
+            bt = (int)ButtonTypes.AreaManage;
             AddItem(bt, ButtonTypes.GetText(bt));
 
             this.Items.Add(new ToolStripSeparator());
-            bt = (int)ButtonType.AreaRelieveRisk;
+            bt = (int)ButtonTypes.AreaRelieveRisk;
             AddItem(bt, ButtonTypes.GetText(bt));
         }
     }

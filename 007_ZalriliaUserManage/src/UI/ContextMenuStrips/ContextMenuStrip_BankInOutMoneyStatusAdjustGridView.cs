@@ -33,7 +33,7 @@ namespace Zalrilia.UserManage.UI.ContextMenuStrips
             set
             {
                 // Setting is ignored in design mode, where the constructor never added item 74.
-                if (!DesignMode.IsDesignMode)
+                if (!Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
                 {
                     if (base[74] != null)
                         base[74].Enabled = value;
@@ -48,7 +48,7 @@ namespace Zalrilia.UserManage.UI.ContextMenuStrips
         public ContextMenuStrip_BankInOutMoneyStatusAdjustGridView()
             : base()
         {
-            if (DesignMode.IsDesignMode)
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 return;
             }

@@ -16,7 +16,7 @@ namespace Zalrilia.UserManage.UI.ContextMenuStrips
         public ContextMenuStrip_GoodsOpenClose()
             : base()
         {
-            if (DesignMode.IsDesignMode)
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 return;
             }

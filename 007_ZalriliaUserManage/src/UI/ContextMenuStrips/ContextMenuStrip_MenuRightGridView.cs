@@ -18,7 +18,7 @@ namespace Zalrilia.UserManage.UI.ContextMenuStrips
         public ContextMenuStrip_MenuRightGridView()
             : base()
         {
-            if (DesignMode.IsDesignMode)
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 return;
             }

@@ -21,10 +21,10 @@ namespace Zalrilia.UserManage.UI.ContextMenuStrips
                 // images.
                 if (!Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
                 {
-                    int buttontype = (int)ButtonType.Copy;
+                    int buttontype = (int)ButtonTypes.Copy;
                     this.AddItem(buttontype, ButtonTypes.GetText(buttontype), ButtonImages.GetImage(buttontype), null);
 
-                    buttontype = (int)ButtonType.SystemLogDetailOpen;
+                    buttontype = (int)ButtonTypes.SystemLogDetailOpen;
                     this.AddItem(buttontype, ButtonTypes.GetText(buttontype), null, null);
                 }
             }

@@ -36,7 +36,6 @@ namespace Zalrilia.UserManage.UI.Forms
         /// </summary>
         protected Int32 _TimeOut = 50000;//设置超时的时间
 
-        internal Min_USER_BACK_SERVER_LITTER_ROUTE MinType;
         protected ToolStrip _UcToolStrip;
         System.Timers.Timer _timer;
         private string _oldText;

@@ -50,7 +50,7 @@ namespace Zalrilia.UserManage.UI.Forms
         {
             InitializeComponent();
 
-            if (DesignMode.IsDesignMode)
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
             }
             else

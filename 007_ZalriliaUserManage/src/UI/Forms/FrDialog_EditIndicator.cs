@@ -240,7 +240,7 @@ namespace Zalrilia.UserManage.UI.Forms
             // Convert.ToInt32 runs before the digit regex, so text such as "abc" throws here
             // instead of showing the tip. The length check and the empty-string check test the
             // same condition.
-            if (tx_Interval.Text.Length > 0 && tx_Interval.Text != "" && Convert.ToInt32(tx_Interval.Text) >= 1)
+            if (tx_Interval.Text.Length > 0 && tx_Interval.Text != "" && System.Convert.ToInt32(tx_Interval.Text) >= 1)
             {
                 System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[0-9]*$");
                 if (!reg.IsMatch(tx_Interval.Text.Trim()))
@@ -317,7 +317,7 @@ namespace Zalrilia.UserManage.UI.Forms
                     // and OverflowException on a negative one. This happens for every type,
                     // including types where the interval box is disabled. The designer default of
                     // "30" keeps this parse working until the user edits the box.
-                    mod.interval = Convert.ToUInt32(tx_Interval.Text.Trim());
+                    mod.interval = System.Convert.ToUInt32(tx_Interval.Text.Trim());
 
                     create_indicator_req indicator_inforeq = new create_indicator_req();
                     indicator_inforeq.indicators = mod;

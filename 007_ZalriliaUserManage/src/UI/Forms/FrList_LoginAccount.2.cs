@@ -31,7 +31,7 @@ namespace Zalrilia.UserManage.UI.Forms
             InitializeComponent();
 
             // The designer stops here, so it needs no menu factory or data source.
-            if (DesignMode.IsDesignMode) { return; }
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode) { return; }
             #region Menu.WarehouseRights
             // Takes its permissions from menu entry 2, then switches on select, add, update and
             // delete whatever that entry says.

@@ -13,6 +13,7 @@ using Zalrilia.UserManage.UI.StatusStrips;
 using Zalrilia.UserManage.ApiComm;
 using Zalrilia.UserManage.Toys;
 using Zalrilia.UserManage.UI.ContextMenuStrips;
+using Zalrilia.UserManage.UI.Buttons;
 using Zalrilia.Windows.Forms.CSForm.UserControl;
 using Zalrilia.UserManage.UI.UserControls;
 using Zalrilia.Windows.Forms;
@@ -638,17 +639,17 @@ namespace Zalrilia.UserManage.UI.Forms
 
                 switch (e.ButtonType)
                 {
-                    case ButtonType.Close:
+                    case ButtonTypes.Close:
 
                         ToolButtonClick(sender, new ToolButtonClickArgs(ToolButtonType.CloseForm));
 
                         break;
-                    case ButtonType.CloseOther:
+                    case ButtonTypes.CloseOther:
 
                         CloseOtherForm(false);
 
                         break;
-                    case ButtonType.CloseAll:
+                    case ButtonTypes.CloseAll:
 
                         CloseOtherForm(true);
 
@@ -671,13 +672,13 @@ namespace Zalrilia.UserManage.UI.Forms
 
                 switch (e.ButtonType)
                 {
-                    case ButtonType.SettingLocal:
+                    case ButtonTypes.SettingLocal:
 
                         break;
-                    case ButtonType.ShowLunch:
+                    case ButtonTypes.ShowLunch:
 
                         break;
-                    case ButtonType.OpenNetWork4:
+                    case ButtonTypes.OpenNetWork4:
 
                         break;
                     default:
@@ -1399,7 +1400,7 @@ namespace Zalrilia.UserManage.UI.Forms
                 {
                     foreach (ToolStripItem s in _ContextMenuStrip_TitleTabPage.Items)
                     {
-                        if (s.Tag != null && (s.Tag as ButtonClickArgs).ButtonType == ButtonType.Close)
+                        if (s.Tag != null && (s.Tag as ButtonClickArgs).ButtonType == ButtonTypes.Close)
                         {
                             s.Enabled = true;
                         }

@@ -43,7 +43,7 @@ namespace Zalrilia.UserManage.UI.GridViews
         {
             // The header-click handler is attached only at run time, so the designer never raises
             // sort events.
-            if (!DesignMode.IsDesignMode)
+            if (!Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(GridView50_ColumnHeaderMouseClick);
             }

@@ -17,7 +17,7 @@ namespace Zalrilia.UserManage.UI.GridViews
         /// </summary>
         public GridView_TradeAccount()
         {
-            if (DesignMode.IsDesignMode)
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 return;
             }

@@ -117,13 +117,13 @@ namespace Zalrilia.UserManage.UI.TreeViews
                 {
                     System.Windows.Forms.ToolStripItem item;
 
-                    item = this._ContextMenu[(int)ButtonType.CheckAll];
+                    item = this._ContextMenu[(int)ButtonTypes.CheckAll];
                     if (item != null)
                     {
                         item.Visible = value;
                     }
 
-                    item = this._ContextMenu[(int)ButtonType.UnCheckAll];
+                    item = this._ContextMenu[(int)ButtonTypes.UnCheckAll];
                     if (item != null)
                     {
                         item.Visible = value;
@@ -200,20 +200,20 @@ namespace Zalrilia.UserManage.UI.TreeViews
 
             switch (e.ButtonType)
             {
-                case (int)ButtonType.ExpandAll:
+                case (int)ButtonTypes.ExpandAll:
                     base.ExpandAll();
                     break;
-                case (int)ButtonType.CollapseAll:
+                case (int)ButtonTypes.CollapseAll:
                     base.CollapseAll();
                     break;
-                case (int)ButtonType.CheckAll:
+                case (int)ButtonTypes.CheckAll:
                     base.SetAllCheckedOrUnChecked(true);
                     break;
-                case (int)ButtonType.UnCheckAll:
+                case (int)ButtonTypes.UnCheckAll:
                     base.SetAllCheckedOrUnChecked(false);
                     break;
                 // Invert the check state of all nodes.
-                case (int)ButtonType.AntiSelect:
+                case (int)ButtonTypes.AntiSelect:
                     {
                         base.SetAntiChecked();
                         break;
@@ -236,19 +236,19 @@ namespace Zalrilia.UserManage.UI.TreeViews
             if (this._ContextMenu != null)
             {
                 System.Windows.Forms.ToolStripItem item;
-                item = this._ContextMenu[(int)ButtonType.CheckAll];
+                item = this._ContextMenu[(int)ButtonTypes.CheckAll];
                 if (item != null)
                 {
                     item.Visible = !this.ReadOnly && this.IsMultiChecked;
                 }
 
-                item = this._ContextMenu[(int)ButtonType.UnCheckAll];
+                item = this._ContextMenu[(int)ButtonTypes.UnCheckAll];
                 if (item != null)
                 {
                     item.Visible = !this.ReadOnly;
                 }
 
-                item = this._ContextMenu[(int)ButtonType.AntiSelect];
+                item = this._ContextMenu[(int)ButtonTypes.AntiSelect];
                 if (item != null)
                 {
                     item.Visible = !this.ReadOnly && this.IsMultiChecked;

@@ -19,7 +19,7 @@ namespace Zalrilia.UserManage.UI.TreeViews
         public TreeView_FuncCode()
             :base(new ContextMenuStrip_FuncCodeTree())
         {
-            if (DesignMode.IsDesignMode)
+            if (Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
                 return;
             }
