@@ -35,8 +35,9 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
             }
             set
             {
-                
+                _IsRepainting = true;
                 _BackColor = base.BackColor = value;
+                _IsRepainting = false;
             }
         }
         public new bool Enabled
@@ -50,7 +51,9 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
                 base.Enabled = value;
                 // While disabled the control shows Control colour, and on re-enabling it goes back
                 // to the colour last assigned through BackColor.
+                _IsRepainting = true;
                 base.BackColor = value ? _BackColor : SystemColors.Control;
+                _IsRepainting = false;
             }
         }
         /// <summary>
@@ -171,8 +174,21 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
         public override void Refresh()
         {
             // Reapplies the remembered value, so a null remembered value clears the selection.
-            SelectedValue = _SelectedValue;
+            // Mono also calls Refresh when Enabled or BackColor changes; that repaint keeps the
+            // selection.
+            if (!_IsRepainting)
+            {
+                SelectedValue = _SelectedValue;
+            }
             base.Refresh();
+        }
+
+        bool _IsRepainting;
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _IsRepainting = true;
+            base.OnEnabledChanged(e);
+            _IsRepainting = false;
         }
         #endregion
     }

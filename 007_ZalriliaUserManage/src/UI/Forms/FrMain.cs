@@ -51,7 +51,7 @@ namespace Zalrilia.UserManage.UI.Forms
         /// <summary>
         /// 是否重新加载登录界面
         /// </summary>
-        bool IsReLoadFrLogin = false;
+        internal bool IsReLoadFrLogin = false;
 
         /// <summary>
         /// 所有打开的窗口

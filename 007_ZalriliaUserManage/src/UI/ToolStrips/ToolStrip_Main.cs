@@ -8,7 +8,7 @@ namespace Zalrilia.UserManage.UI.ToolStrips
     /// <summary>
     /// 工具条控件
     /// </summary>
-    public class ToolStrip_Main : Zalrilia.Windows.Forms.CSForm.UserControl.ToolStrip
+    public class ToolStrip_Main : ToolStrip
     {
         /// <summary>
         /// 默认 的 工具条 的 按钮 是否 可用 
