@@ -16,8 +16,9 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void LocalFallsBackToTheShippedLanguageAndMarksMissingKeys()
         {
-            Local.ScanPath(FilePath.LanguageFolder);
-            Local.ActiveCultrue = new CultureInfo("en-US");
+            // The test machine's culture has no language file: the shipped zh-CN one is used.
+            StandIn.UseLanguage();
+            Assert.Equal("zh-CN", MIFrame.Resources.Local.Active.Name);
             Assert.Equal("添加", Local.GetString("Button_1"));
             Assert.Equal("必须大于", Local.GetString(new[] { "Str_Must", "Str_Bigger" }));
             Assert.Equal("[NotFound]", Local.GetString("No_Such_Key"));
