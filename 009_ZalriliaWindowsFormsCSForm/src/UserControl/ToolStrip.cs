@@ -294,12 +294,13 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
 
         public ToolStripButton AddToolStripButton(ToolButtonType etoolType,  Image image)
         {
-            // The enum name serves as both text and item name, and the image is placed above the
-            // text.
+            // The enum name serves as both text and item name, and the image is placed before the
+            // text: Mono keeps a tool strip one text line high, which would cut off text below an
+            // image.
             ToolStripButton toolStripButton = new ToolStripButton(etoolType.ToString(), image, null, etoolType.ToString());
             toolStripButton.Tag = (int)etoolType;
             toolStripButton.Click += new EventHandler(toolBt_Click);
-            toolStripButton.TextImageRelation = TextImageRelation.ImageAboveText;
+            toolStripButton.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.Items.Add(toolStripButton);
             return toolStripButton;
         }
@@ -431,12 +432,13 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
             AddToolStripButton(ToolButtonType.Help, PrineLinResource.img_Bt_Help);
             AddToolStripButton(ToolButtonType.Close, PrineLinResource.img_Bt_Close);
             AddToolStripButton(ToolButtonType.Exit, PrineLinResource.img_Bt_Exit);
-            // Every other type gets a button too, so that subclasses find one for each type.
+            // Every other type gets a button too, hidden until a subclass shows it, so that
+            // subclasses find one for each type.
             foreach (ToolButtonType eType in Enum.GetValues(typeof(ToolButtonType)))
             {
                 if (eType != ToolButtonType.None && this[eType] == null)
                 {
-                    AddToolStripButton(eType, PrineLinResource.img_Bt);
+                    AddToolStripButton(eType, PrineLinResource.img_Bt).Visible = false;
                 }
             }
         }
@@ -507,6 +509,16 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
         public virtual void InitLanguage()
         {
 
+        }
+
+        /// <summary>
+        /// Mono keeps the item bounds of a layout made while buttons were being hidden, and
+        /// draws them off the strip; a new layout when the strip is shown puts them back.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            PerformLayout();
         }
         /// <summary>
         /// 根据权限设置各按钮Visible,Enabled属性

@@ -37,6 +37,7 @@ namespace Zalrilia.UserManage.Mod.AccountServiceHostProtocol
         Supplier = 5,
         CommonServerInfo = 6,
         RoleTradeAuthorize = 7,
+        Operator = 8,
         Password = 11,
         Member = 14,
     }
@@ -135,7 +136,7 @@ namespace Zalrilia.UserManage.Mod.AccountProtocol
 
     public enum AccountServerMainType
     {
-        Account = AccountServiceHostProtocol.MainType.LoginAccount,
+        Account = AccountServiceHostProtocol.MainType.Operator,
         Role = AccountServiceHostProtocol.MainType.Role,
     }
 

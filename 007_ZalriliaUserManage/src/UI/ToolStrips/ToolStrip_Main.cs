@@ -91,8 +91,8 @@ namespace Zalrilia.UserManage.UI.ToolStrips
                     EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnImport, true);//导入
                     EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnDetail, true);//明细
                     EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnEdit, true);//修改
-                    EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnAdd, false);//增加
-                    EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnDelete, false);//删除
+                    EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnAdd, true);//增加
+                    EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnDelete, true);//删除
                     EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnSave, false);//保存
                     EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnCancel, true);//取消
                     EditToolButtonsVisibleString(ref _DefaultToolVisibleString, Zalrilia.Windows.Forms.CSForm.ToolButtonType.btnToFirst, true);//第一
