@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -40,6 +42,23 @@ namespace ZalriliaUserManage.Tests
             }
         }
 
+        /// <summary>
+        /// Selects a row the way a click on it does.
+        /// </summary>
+        public static void SelectRow(DataGridView grid, int row)
+        {
+            foreach (DataGridViewCell cell in grid.Rows[row].Cells)
+            {
+                if (cell.Visible)
+                {
+                    grid.CurrentCell = cell;
+                    break;
+                }
+            }
+            grid.ClearSelection();
+            grid.Rows[row].Selected = true;
+        }
+
         public static T Field<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
@@ -60,6 +79,71 @@ namespace ZalriliaUserManage.Tests
                     return m.Invoke(owner, args);
             }
             throw new MissingMethodException(owner.GetType().Name, name);
+        }
+    }
+
+    /// <summary>
+    /// Works the modal windows a test's screens open, from inside their loops: message boxes are
+    /// answered (their text kept in Messages), and each other dialog is handed to the next step.
+    /// </summary>
+    public sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.Yes;
+        readonly Queue<Func<Form, bool>> _Steps = new Queue<Func<Form, bool>>();
+        readonly HashSet<Form> _Seen = new HashSet<Form>();
+        readonly System.Windows.Forms.Timer _Timer = new System.Windows.Forms.Timer { Interval = 50 };
+
+        public Dialogs()
+        {
+            _Timer.Tick += (s, e) => Tick();
+            _Timer.Start();
+        }
+
+        /// <summary>
+        /// The next dialog of type T that opens is handed to the step.
+        /// </summary>
+        public void Next<T>(Action<T> step) where T : Form
+        {
+            _Steps.Enqueue(f =>
+            {
+                T dialog = f as T;
+                if (dialog == null)
+                    return false;
+                step(dialog);
+                return true;
+            });
+        }
+
+        void Tick()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (!f.Visible || _Seen.Contains(f))
+                    continue;
+                if (f.GetType().FullName.Contains("MessageBox"))
+                {
+                    _Seen.Add(f);
+                    Messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f) as string).Where(x => x != null)));
+                    bool yesNo = f.Controls.OfType<Button>().Count() > 1;
+                    f.DialogResult = yesNo ? Answer : DialogResult.OK;
+                    f.Close();
+                }
+                else if (f.Modal && _Steps.Count > 0)
+                {
+                    _Seen.Add(f);
+                    // A dialog that a list shows again is new work the next time it is shown.
+                    f.VisibleChanged += (s, e) => _Seen.Remove(f);
+                    if (_Steps.Peek()(f))
+                        _Steps.Dequeue();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            _Timer.Dispose();
         }
     }
 }

@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+using Zalrilia.UserManage.Mod.AccountServiceHostProtocol;
+using Zalrilia.UserManage.UI.Forms;
+using Zalrilia.Windows.Forms.CSForm;
+using Zalrilia.Windows.Forms.CSForm.Args;
+
+namespace ZalriliaUserManage.Tests
+{
+    public class RoleTests
+    {
+        static void Click(Fr form, ToolButtonType type)
+        {
+            form.ToolButtonClick(form, new ToolButtonClickArgs(type));
+        }
+
+        [Fact]
+        public void RolesAreAddedEditedAndDeletedThroughTheirScreens()
+        {
+            StandIn.Login("admin", "123456");
+            Ui.Run(() =>
+            {
+                var list = new FrList_Role();
+                list.Show();
+                using (var dialogs = new Dialogs())
+                {
+                    Click(list, ToolButtonType.Query);
+                    Ui.WaitFor(() => list.Enabled, "the role query");
+                    int before = Ui.Field<List<Role>>(list, "_list").Count;
+
+                    foreach (string name in new[] { "甲角色", "乙角色" })
+                    {
+                        dialogs.Next<FrDetail_Role>(d =>
+                        {
+                            Ui.Field<TextBox>(d, "tx_RoleName").Text = name;
+                            Click(d, ToolButtonType.SaveAndClose);
+                        });
+                        Click(list, ToolButtonType.Add);
+                    }
+                    var roles = Ui.Field<List<Role>>(list, "_list");
+                    Assert.Equal(before + 2, roles.Count);
+
+                    Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_Role1"), roles.FindIndex(r => r.strRoleName == "甲角色"));
+                    dialogs.Next<FrDetail_Role>(d =>
+                    {
+                        Ui.Field<TextBox>(d, "tx_Remark").Text = "改过";
+                        Click(d, ToolButtonType.SaveAndClose);
+                    });
+                    Click(list, ToolButtonType.Edit);
+
+                    Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_Role1"), roles.FindIndex(r => r.strRoleName == "乙角色"));
+                    dialogs.Next<FrDetail_Role>(d => Click(d, ToolButtonType.SaveAndClose));
+                    Click(list, ToolButtonType.Delete);
+
+                    // A new query shows exactly what the screens left.
+                    Click(list, ToolButtonType.Query);
+                    Ui.WaitFor(() => list.Enabled, "the role query");
+                    roles = Ui.Field<List<Role>>(list, "_list");
+                    Assert.Contains(roles, r => r.strRoleName == "甲角色" && r.strRemark == "改过");
+                    Assert.DoesNotContain(roles, r => r.strRoleName == "乙角色");
+                    Assert.Equal(before + 1, roles.Count);
+                }
+                list.Dispose();
+            });
+        }
+    }
+}
