@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Zalrilia.UserManage.Cache;
 using Zalrilia.UserManage.Mod.AccountServiceHostProtocol;
+using Zalrilia.UserManage.Toys;
 
 namespace Zalrilia.UserManage.BLL
 {
@@ -83,9 +84,9 @@ namespace Zalrilia.UserManage.BLL
             {
                 mod.RoleName = RoleCache.GetRoleName(mod.iRoleId);
                 mod.MemberName = mod.member == null ? null : mod.member.strName;
-                mod.UserTypeName = mod.strUserType;
-                mod.SexName = mod.strSex;
-                mod.StateName = mod.strState;
+                mod.UserTypeName = Local.GetString(string.Format(LanguageKey.UserType, mod.strUserType));
+                mod.SexName = Local.GetString(string.Format(LanguageKey.Sex, mod.strSex));
+                mod.StateName = Local.GetString(string.Format(LanguageKey.DisOrEnable, mod.strState));
                 mod.CardTypeName = mod.strCardType;
             }
         }

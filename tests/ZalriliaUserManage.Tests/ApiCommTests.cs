@@ -19,40 +19,16 @@ namespace ZalriliaUserManage.Tests
             Assert.Equal("admin", LoginBLL.CurOperatorMsg.strLoginName);
         }
 
-        static ApiDataEventArgs Send(byte main, byte min, byte[] content)
-        {
-            var api = Zalrilia.UserManage.ApiComm.ApiComm.DefaultApiComm;
-            int serial = SerialNumber.CreateNewSerialNumber();
-            ApiDataEventArgs reply = null;
-            var done = new ManualResetEvent(false);
-            Zalrilia.UserManage.ApiComm.ApiMsgEventHandler handler = a =>
-            {
-                if (a.SerialNumber == serial) { reply = a; done.Set(); }
-            };
-            api.ResponseEventHandler += handler;
-            try
-            {
-                Assert.True(api.Request(new ApiDataEventArgs(serial) { ServerType = 144, MainType = main, MinType = min, Content = content }));
-                Assert.True(done.WaitOne(5000), "no reply");
-                Assert.Equal(Zalrilia.UserManage.Toys.Math.CombinServerTypes(144, main, min), reply.FunCode);
-                return reply;
-            }
-            finally
-            {
-                api.ResponseEventHandler -= handler;
-            }
-        }
-
         [Fact]
         public void ARoleInsertedThroughApiCommComesBackInAQuery()
         {
             StandIn.Login("admin", "123456");
             var req = new RoleInsertAndUpdateReq { operatormsg = LoginBLL.CurOperatorMsg };
             req.role.Add(new Role { strRoleName = "交易员", iIsValid = 1 });
-            var saved = GoogleConvert.LoadProtoBuf<RoleInsertUpdateDelResponse>((byte[])Send(3, 4, GoogleConvert.ToProtoBuf(req)).Content);
+            var saved = GoogleConvert.LoadProtoBuf<RoleInsertUpdateDelResponse>((byte[])StandIn.Send(144, 3, 4, GoogleConvert.ToProtoBuf(req)).Content);
             int id = int.Parse(saved.errorMsg);
 
-            var query = GoogleConvert.LoadProtoBuf<RoleQueryResponse>((byte[])Send(3, 1, GoogleConvert.ToProtoBuf(new RoleQueryDel())).Content);
+            var query = GoogleConvert.LoadProtoBuf<RoleQueryResponse>((byte[])StandIn.Send(144, 3, 1, GoogleConvert.ToProtoBuf(new RoleQueryDel())).Content);
             Assert.Equal(1, query.iResponse);
             Assert.Contains(query.role, r => r.id == id && r.strRoleName == "交易员");
         }

@@ -86,5 +86,32 @@ namespace ZalriliaUserManage.Tests
                 LoginBLL.LoginProgressChangedEventHandler -= onProgress;
             }
         }
+
+        /// <summary>
+        /// Sends a request through ApiComm and waits for its reply.
+        /// </summary>
+        public static ApiDataEventArgs Send(byte server, byte main, byte min, byte[] content)
+        {
+            var api = Zalrilia.UserManage.ApiComm.ApiComm.DefaultApiComm;
+            int serial = SerialNumber.CreateNewSerialNumber();
+            ApiDataEventArgs reply = null;
+            var done = new ManualResetEvent(false);
+            Zalrilia.UserManage.ApiComm.ApiMsgEventHandler handler = a =>
+            {
+                if (a.SerialNumber == serial) { reply = a; done.Set(); }
+            };
+            api.ResponseEventHandler += handler;
+            try
+            {
+                Assert.True(api.Request(new ApiDataEventArgs(serial) { ServerType = server, MainType = main, MinType = min, Content = content }));
+                Assert.True(done.WaitOne(5000), "no reply");
+                Assert.Equal(Zalrilia.UserManage.Toys.Math.CombinServerTypes(server, main, min), reply.FunCode);
+                return reply;
+            }
+            finally
+            {
+                api.ResponseEventHandler -= handler;
+            }
+        }
     }
 }

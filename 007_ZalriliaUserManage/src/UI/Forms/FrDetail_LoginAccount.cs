@@ -163,13 +163,13 @@ namespace Zalrilia.UserManage.UI.Forms
             this.lb_State.Location = new System.Drawing.Point(20, 163);
             this.lb_State.Text = "状态";
             this.radioList_State.Location = new System.Drawing.Point(90, 160);
-            this.radioList_State.Size = new System.Drawing.Size(150, 24);
+            this.radioList_State.Size = new System.Drawing.Size(175, 24);
             this.radioList_State.TabIndex = 10;
             this.lb_PersonLimit.AutoSize = true;
             this.lb_PersonLimit.Location = new System.Drawing.Point(270, 163);
             this.lb_PersonLimit.Text = "登录方式";
             this.radioList_PersonLimit.Location = new System.Drawing.Point(340, 160);
-            this.radioList_PersonLimit.Size = new System.Drawing.Size(150, 24);
+            this.radioList_PersonLimit.Size = new System.Drawing.Size(175, 24);
             this.radioList_PersonLimit.TabIndex = 11;
             this.lb_EffectiveDate.AutoSize = true;
             this.lb_EffectiveDate.Location = new System.Drawing.Point(20, 191);

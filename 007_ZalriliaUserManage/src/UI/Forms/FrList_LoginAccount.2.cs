@@ -64,7 +64,7 @@ namespace Zalrilia.UserManage.UI.Forms
             {
                 return;
             }
-            ToolButtonClick(this, new ToolButtonClickArgs(ToolButtonType.Add));
+            ToolButtonClick(this, new ToolButtonClickArgs(ToolButtonType.Detail));
         }
 
         #region 表单基本事件
