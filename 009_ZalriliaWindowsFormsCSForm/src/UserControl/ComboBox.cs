@@ -152,7 +152,9 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
             }
             // The BindingList wraps _ItemList, so the empty top item is also added to or removed
             // from the caller's list.
+            _IsRepainting = true;
             DataSource = new BindingList<ListItem>(_ItemList);
+            _IsRepainting = false;
             // Uses reference comparison, so a boxed value equal to the current one is still
             // assigned again.
             if (_SelectedValue != null && this.SelectedValue != _SelectedValue)
@@ -174,8 +176,8 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
         public override void Refresh()
         {
             // Reapplies the remembered value, so a null remembered value clears the selection.
-            // Mono also calls Refresh when Enabled or BackColor changes; that repaint keeps the
-            // selection.
+            // Mono also calls Refresh when Enabled, BackColor or the items change; that repaint
+            // keeps the selection.
             if (!_IsRepainting)
             {
                 SelectedValue = _SelectedValue;
