@@ -396,7 +396,8 @@ namespace Zalrilia.UserManage.UI.Forms
                     break;
                 case "Error2":
                     this.Enabled = true;
-                    FrMessageBox.ShowError(this, e.Text);
+                    // Some forms send the message as the content.
+                    FrMessageBox.ShowError(this, e.Text ?? System.Convert.ToString(e.Content));
                     break;
                 case "OK":
                     this.Enabled = true;
