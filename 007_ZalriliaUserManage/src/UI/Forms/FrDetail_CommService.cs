@@ -78,6 +78,8 @@ namespace Zalrilia.UserManage.UI.Forms
             tx_IP.Text = _tempMod.strIp;
             tx_Port.Text = _tempMod.iPort.ToString();
             tx_Remark.Text = _tempMod.strRemark;
+            tx_FTPUser.Text = _tempMod.strFTPUser;
+            tx_FTPPWD.Text = _tempMod.strPassword;
             numericUpDown_Type.Text = _tempMod.iServerType.ToString();
         }
 
