@@ -110,7 +110,8 @@ namespace ZalriliaUserManage.Tests
                 T dialog = f as T;
                 if (dialog == null)
                     return false;
-                step(dialog);
+                // Run after this tick, so that the step's own message boxes are answered too.
+                dialog.BeginInvoke(new Action(() => step(dialog)));
                 return true;
             });
         }
