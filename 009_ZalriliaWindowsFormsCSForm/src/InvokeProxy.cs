@@ -53,6 +53,10 @@ namespace Zalrilia.Windows.Forms.CSForm
                 {
                     c.Disposed += new EventHandler(c_Disposed);
                     _InvokeProxys.Add(c, new InvokeProxy(c, invokeEvent));
+                    // The window is made now, on the creating thread: Mono tells a control's
+                    // thread apart only once it has a window, so Do then marshals replies that
+                    // arrive before the control is first shown.
+                    IntPtr handle = c.Handle;
                 }
             }
         }

@@ -15,6 +15,7 @@
  * 3 when the link drops, 7 (with the text) when kicked; type 1 follows a good login.
  */
 #include <arpa/inet.h>
+#include <errno.h>
 #include <netinet/in.h>
 #include <pthread.h>
 #include <stdint.h>
@@ -53,6 +54,8 @@ static int send_all(int fd, const void *buf, size_t len)
     const char *p = buf;
     while (len > 0) {
         ssize_t n = send(fd, p, len, MSG_NOSIGNAL);
+        if (n < 0 && errno == EINTR)
+            continue; /* Mono's own signals (its garbage collector's) interrupt blocking calls */
         if (n <= 0)
             return -1;
         p += n;
@@ -66,6 +69,8 @@ static int recv_all(int fd, void *buf, size_t len)
     char *p = buf;
     while (len > 0) {
         ssize_t n = recv(fd, p, len, 0);
+        if (n < 0 && errno == EINTR)
+            continue;
         if (n <= 0)
             return -1;
         p += n;

@@ -22,7 +22,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void ARoleInsertedThroughApiCommComesBackInAQuery()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             var req = new RoleInsertAndUpdateReq { operatormsg = LoginBLL.CurOperatorMsg };
             req.role.Add(new Role { strRoleName = "交易员", iIsValid = 1 });
             var saved = GoogleConvert.LoadProtoBuf<RoleInsertUpdateDelResponse>((byte[])StandIn.Send(144, 3, 4, GoogleConvert.ToProtoBuf(req)).Content);

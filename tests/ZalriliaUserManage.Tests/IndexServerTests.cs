@@ -26,7 +26,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void IndicatorsAreCreatedListedEditedAndADuplicateCodeIsRefused()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             Ui.Run(() =>
             {
                 var screen = new FrList_IndexServer1();

@@ -41,7 +41,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void LoginAccountsAreAddedFoundEditedAndDeletedAndANewOneLogsIn()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             int sales = AddRole("销售" + System.Guid.NewGuid().ToString("N").Substring(0, 4));
             int audit = AddRole("稽核" + System.Guid.NewGuid().ToString("N").Substring(0, 4));
             Ui.Run(() =>

@@ -21,7 +21,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void MembersAreAddedEditedDeletedAndSearched()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             Ui.Run(() =>
             {
                 var list = new FrList_Member();

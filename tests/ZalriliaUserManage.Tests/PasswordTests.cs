@@ -23,7 +23,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void APasswordIsChangedAndTheDialogsOwnChecksRefuseBadInput()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             var req = new LoginAccountInfoInsertAndUpdateReq { operatormsg = LoginBLL.CurOperatorMsg };
             req.loginAccount.Add(new LoginAccountInfo { strLoginName = "pwduser", strPassword = "oldpw1", iRoleId = 1 });
             StandIn.Send(144, 1, 4, GoogleConvert.ToProtoBuf(req));

@@ -18,7 +18,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void RolesAreAddedEditedAndDeletedThroughTheirScreens()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             Ui.Run(() =>
             {
                 var list = new FrList_Role();

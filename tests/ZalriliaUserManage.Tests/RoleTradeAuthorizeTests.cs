@@ -35,7 +35,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void ARoleIsAuthorisedFoundModifiedAndDeleted()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             string tag = Guid.NewGuid().ToString("N").Substring(0, 4);
             int role1 = AddRole("授权甲" + tag), role2 = AddRole("授权乙" + tag);
             int if1 = AddTradeInterface("接口甲" + tag), if2 = AddTradeInterface("接口乙" + tag);

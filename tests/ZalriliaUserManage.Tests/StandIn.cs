@@ -58,6 +58,12 @@ namespace ZalriliaUserManage.Tests
             };
         }
 
+        public static void LoginAsAdmin()
+        {
+            LoginProgressArgs result = Login("admin", "123456");
+            Assert.True(result.LoginProgess == LoginProgressArgs.LoginProgesses.Sucess, "login failed: " + result.returnCode + " " + result.Text);
+        }
+
         /// <summary>
         /// Logs in through LoginBLL and returns the last progress step it reported.
         /// </summary>

@@ -25,7 +25,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void SuppliersAndTradeInterfacesAreAddedShownUpdatedAndDeleted()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             Ui.Run(() =>
             {
                 var suppliers = new FrList_Supplier();

@@ -22,7 +22,7 @@ namespace ZalriliaUserManage.Tests
         [Fact]
         public void TradeAccountsAreAddedFilteredEditedAndDeleted()
         {
-            StandIn.Login("admin", "123456");
+            StandIn.LoginAsAdmin();
             Ui.Run(() =>
             {
                 var list = new FrList_TradeAccount();
