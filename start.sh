@@ -3,7 +3,6 @@
 # 127.0.0.1:9500 (the server of the shipped login configuration) and runs the program under Mono.
 set -e
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
 dotnet build -nologo -v q stubs/Server/StandInServer.csproj
 mono stubs/Server/bin/Debug/net48/StandInServer.exe 9500 &
 server=$!

@@ -2,5 +2,4 @@
 # Builds everything (the app, the stand-ins and the tests) and runs all tests.
 set -e
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
 xvfb-run -a dotnet test tests/ZalriliaUserManage.Tests

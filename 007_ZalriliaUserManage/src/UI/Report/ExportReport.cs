@@ -172,7 +172,7 @@ namespace Zalrilia.UserManage.UI.Report
         public void ExportToSvc(DataTable dt,string savaPath,string strName)
         {
             // The file is written to savaPath joined with a backslash and strName plus ".csv".
-            string strFilePath = savaPath + @"\" + strName + ".csv";
+            string strFilePath = Path.Combine(savaPath, strName + ".csv");
             // The old file must go because FileMode.CreateNew below throws if the file already
             // exists.
             if (File.Exists(strFilePath))
@@ -220,7 +220,15 @@ namespace Zalrilia.UserManage.UI.Report
                 MessageBox.Show(ex.Message);
             }
             // Opens the CSV with the application registered for .csv files.
-            Process.Start(strFilePath);
+            // Opening the file needs a program registered for it; without one the written file stays.
+            try
+            {
+                Process.Start(strFilePath);
+            }
+            catch (Exception ex)
+            {
+                Toys.Log.WriteSystemErrorLog("ExportReport", "ExportToSvc", "Process.Start", ex.ToString());
+            }
 
         }
     }
