@@ -61,7 +61,6 @@ namespace Zalrilia.UserManage.UI.Forms
             this.pl_Query.Controls.Add(this.button_Search1);
             this.pl_Query.Size = new System.Drawing.Size(665, 30);
             this.splitContainer1.Dock = DockStyle.Fill;
-            this.splitContainer1.SplitterDistance = 220;
             this.treeView_Indicator.Dock = DockStyle.Fill;
             this.treeView_Indicator.HideSelection = false;
             this.gridView_IndexServer1.Dock = DockStyle.Fill;
@@ -83,9 +82,10 @@ namespace Zalrilia.UserManage.UI.Forms
             this.Text = MenuID.GetText(MenuID.OrderSystem);
         }
 
-        protected override void OnFirstShown(EventArgs e)
+        protected override void OnLoad(EventArgs e)
         {
-            base.OnFirstShown(e);
+            base.OnLoad(e);
+            splitContainer1.SplitterDistance = 220;
             ToolButtonClick(this, new ToolButtonClickArgs(ToolButtonType.Search));
         }
 
