@@ -34,10 +34,11 @@ namespace ZalriliaUserManage.Tests
         /// <summary>
         /// Logs in through the login screen's own OK handler and returns the form.
         /// </summary>
-        internal static FrLogin LoginThroughScreen(string loginName, string password)
+        internal static FrLogin LoginThroughScreen(string loginName, string password, bool saveUser = false)
         {
             var frLogin = new FrLogin();
             frLogin.Show();
+            Ui.Field<CheckBox>(frLogin, "ck_SaveUser").Checked = saveUser;
             Ui.Field<Control>(frLogin, "combox_LoginUser1").Text = loginName;
             Ui.Field<TextBox>(frLogin, "tx_Pwd").Text = password;
             var verify = Ui.Field<Control>(frLogin, "uC_VerifyCode1");
