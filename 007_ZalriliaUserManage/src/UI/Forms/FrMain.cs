@@ -155,6 +155,7 @@ namespace Zalrilia.UserManage.UI.Forms
                 tabControl_Title.MouseDown += new MouseEventHandler(tabControl_Title_MouseDown);
 
                 ApiComm.ApiComm.DefaultApiComm.ErrorMsgEventHandler += new ApiMsgEventHandler(DefaultApiComm_ErrorMsgEventHandler);
+                ApiComm.ApiComm.DefaultApiComm.ErrorMsgEventHandler += new ApiMsgEventHandler(apicomm_ErrorMsgEventHandler);
         
             }
             catch (Exception ex)

@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+using Zalrilia.UserManage.UI;
+using Zalrilia.UserManage.UI.Buttons;
+using Zalrilia.UserManage.UI.Forms;
+using Zalrilia.Windows.Forms.CSForm.Args;
+
+namespace ZalriliaUserManage.Tests
+{
+    public class MainWindowTests
+    {
+        /// <summary>
+        /// Logs in from another client, in the stand-in SDK's frame format.
+        /// </summary>
+        static TcpClient LoginElsewhere(string loginName, string password)
+        {
+            var client = new TcpClient("127.0.0.1", StandIn.Port);
+            byte[] id = Encoding.UTF8.GetBytes(loginName), pwd = Encoding.UTF8.GetBytes(password);
+            var body = new byte[] { 1, 0, 0, 0, 0, (byte)id.Length }.Concat(id).Concat(new[] { (byte)pwd.Length }).Concat(pwd).ToArray();
+            client.GetStream().Write(BitConverter.GetBytes(body.Length).Concat(body).ToArray(), 0, body.Length + 4);
+            return client;
+        }
+
+        [Fact]
+        public void CloseOthersLeavesOneTabAndALoginElsewhereBringsTheKickedNotice()
+        {
+            StandIn.LoginAsAdmin();
+            Ui.Run(() =>
+            {
+                var main = new FrMain();
+                main.Show();
+                var tabs = Ui.Field<TabControl>(main, "tabControl_Title");
+                main.ShowForm(MenuFactory.DefaultMenuFactory.FindModByID(MenuID.Role));
+                main.ShowForm(MenuFactory.DefaultMenuFactory.FindModByID(MenuID.Supplier));
+                main.ShowForm(MenuFactory.DefaultMenuFactory.FindModByID(MenuID.Role));
+                Ui.WaitFor(() => tabs.TabCount == 3, "home and two screens");
+
+                Ui.Call(main, "ContextMenuStrip_TitleTabPage_Event_ItemClick", null, new ButtonClickArgs { ButtonType = ButtonTypes.CloseOther });
+                Assert.Equal(1, tabs.TabCount);
+                Assert.Single(main.MdiChildren, f => f.Visible);
+
+                using (var dialogs = new Dialogs())
+                using (LoginElsewhere("admin", "123456"))
+                {
+                    Ui.WaitFor(() => dialogs.Messages.Count > 0, "the kicked notice");
+                    Assert.Contains("账号已在别处登录", dialogs.Messages[0]);
+                }
+                main.Dispose();
+            });
+        }
+    }
+}
