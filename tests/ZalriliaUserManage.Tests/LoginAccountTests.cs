@@ -13,7 +13,7 @@ namespace ZalriliaUserManage.Tests
 {
     public class LoginAccountTests
     {
-        public static void Click(Fr form, ToolButtonType type)
+        internal static void Click(Fr form, ToolButtonType type)
         {
             form.ToolButtonClick(form, new ToolButtonClickArgs(type));
         }
@@ -21,7 +21,7 @@ namespace ZalriliaUserManage.Tests
         /// <summary>
         /// Adds a role through ApiComm and returns its id.
         /// </summary>
-        public static int AddRole(string name)
+        internal static int AddRole(string name)
         {
             var req = new RoleInsertAndUpdateReq { operatormsg = LoginBLL.CurOperatorMsg };
             req.role.Add(new Role { strRoleName = name, iIsValid = 1 });

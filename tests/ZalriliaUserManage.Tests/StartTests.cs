@@ -13,7 +13,7 @@ namespace ZalriliaUserManage.Tests
         /// <summary>
         /// Points the login configuration at the test's stand-in server for the body's duration.
         /// </summary>
-        public static void WithLoginConfig(System.Action body)
+        internal static void WithLoginConfig(System.Action body)
         {
             string saved = File.ReadAllText(FilePath.LoginConfigFile);
             try

@@ -14,7 +14,7 @@ namespace ZalriliaUserManage.Tests
         /// <summary>
         /// Opens the detail of row i of a list (or a new one for Add) and lets the step work it.
         /// </summary>
-        public static void Detail<T>(Dialogs dialogs, FrList list, string grid, ToolButtonType open, int row, System.Action<T> step) where T : Form
+        internal static void Detail<T>(Dialogs dialogs, FrList list, string grid, ToolButtonType open, int row, System.Action<T> step) where T : Form
         {
             if (row >= 0)
                 Ui.SelectRow(Ui.Field<DataGridView>(list, grid), row);

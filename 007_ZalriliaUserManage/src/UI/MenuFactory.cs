@@ -50,6 +50,7 @@ namespace Zalrilia.UserManage.UI
         {
             AdddMenuRightMod(1, "客户管理", 0, false, true, false);
                 AdddMenuRightMod(2, "登录账号", 1, false, true, false);
+                AdddMenuRightMod(3, "操作员管理", 1, false, true, false);
                 AdddMenuRightMod(4, "角色", 1, false, true, false);
                 AdddMenuRightMod(5, "角色接口授权", 1, false, true, false);
                 AdddMenuRightMod(6, "交易账号", 1, false, true, false);
@@ -60,6 +61,7 @@ namespace Zalrilia.UserManage.UI
                 AdddMenuRightMod(11, "供货商", 20, false, true, false);
                 AdddMenuRightMod(13, "公共服务", 20, false, true, false);
                 AdddMenuRightMod(12, "交易接口", 20, false, true, false);
+                AdddMenuRightMod(21, "公司和产品管理", 20, false, true, false);
 
             AdddMenuRightMod(14, "跟单系统", 0, false, true, true);
 

@@ -112,6 +112,7 @@ namespace Zalrilia.UserManage.UserControls
         {
             frDilog = new Forms.FrDialog_LoginSet();
             frDilog.loginSet = new Forms.FrDialog_LoginSet.LoginSet();
+            frDilog.ShowDialog(this);
         }
         #endregion
 
