@@ -9,7 +9,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using System.Web;
 
 namespace SmsGateway
 {
@@ -69,9 +68,30 @@ namespace SmsGateway
             }
         }
 
+        /// <summary>
+        /// Splits a GB2312 url-encoded query. System.Web's HttpUtility is not used: on Mono, loading it
+        /// swaps the configuration system and empties the AppSettings of the process that hosts the gateway.
+        /// </summary>
+        static NameValueCollection ParseQuery(string query)
+        {
+            NameValueCollection values = new NameValueCollection();
+            foreach (string pair in query.TrimStart('?').Split('&'))
+            {
+                string[] parts = pair.Split(new[] { '=' }, 2);
+                values[Decode(parts[0])] = parts.Length > 1 ? Decode(parts[1]) : "";
+            }
+            return values;
+        }
+
+        static string Decode(string text)
+        {
+            byte[] bytes = Encoding.ASCII.GetBytes(text);
+            return Gb2312.GetString(WebUtility.UrlDecodeToBytes(bytes, 0, bytes.Length));
+        }
+
         string Answer(Uri uri)
         {
-            NameValueCollection query = HttpUtility.ParseQueryString(uri.Query, Gb2312);
+            NameValueCollection query = ParseQuery(uri.Query);
             if (uri.AbsolutePath.EndsWith("/gsend.asp"))
             {
                 Message message = new Message { User = query["name"], Destination = query["dst"], Text = query["msg"] };

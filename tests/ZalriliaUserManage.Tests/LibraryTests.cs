@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Net;
 using Xunit;
-using DCOM_SMSModule;
 
 namespace ZalriliaUserManage.Tests
 {
@@ -34,31 +33,43 @@ namespace ZalriliaUserManage.Tests
             });
         }
 
+        /// <summary>
+        /// Runs the DCOM_SMS example in a process of its own, with http_proxy pointing at the port.
+        /// </summary>
+        static string RunSmsExample(int port, string phone, string text)
+        {
+            string exe = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+                "../../../../../examples/SmsExample/bin/Debug/net48/SmsExample.exe"));
+            var start = new System.Diagnostics.ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\"", exe, phone, text))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                StandardOutputEncoding = System.Text.Encoding.UTF8,
+            };
+            start.EnvironmentVariables["http_proxy"] = "http://127.0.0.1:" + port;
+            using (var process = System.Diagnostics.Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                Assert.True(process.WaitForExit(30000));
+                return output;
+            }
+        }
+
         [Fact]
         public void AnSmsReachesTheGatewayIntactAndAnUnreachableGatewayGivesFalse()
         {
             var gateway = new SmsGateway.Gateway();
             gateway.Start(0);
-            IWebProxy saved = WebRequest.DefaultWebProxy;
-            try
-            {
-                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + gateway.Port);
-                Assert.True(DCOM_SMS.Instance().SSend("demo", "pw", "13912345678", "会议改到三点 & 带上资料"));
-                var message = Assert.Single(gateway.Messages);
-                Assert.Equal("13912345678", message.Destination);
-                Assert.Equal("会议改到三点 & 带上资料", message.Text);
+            Assert.Contains("sent: True", RunSmsExample(gateway.Port, "13912345678", "会议改到三点 & 带上资料"));
+            var message = Assert.Single(gateway.Messages);
+            Assert.Equal("13912345678", message.Destination);
+            Assert.Equal("会议改到三点 & 带上资料", message.Text);
 
-                var closed = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-                closed.Start();
-                int port = ((IPEndPoint)closed.LocalEndpoint).Port;
-                closed.Stop();
-                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
-                Assert.False(DCOM_SMS.Instance().SSend("demo", "pw", "13912345678", "不会到达"));
-            }
-            finally
-            {
-                WebRequest.DefaultWebProxy = saved;
-            }
+            var closed = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+            closed.Stop();
+            Assert.Contains("sent: False", RunSmsExample(port, "13912345678", "不会到达"));
         }
     }
 }

@@ -18,8 +18,12 @@ namespace ZalriliaUserManage.Tests
             Exception error = null;
             var thread = new Thread(() =>
             {
+                // An exception in a form's event would otherwise end the thread's forms silently.
+                ThreadExceptionEventHandler onError = (s, e) => { if (error == null) error = e.Exception; };
+                Application.ThreadException += onError;
                 try { body(); }
-                catch (Exception ex) { error = ex; }
+                catch (Exception ex) { if (error == null) error = ex; }
+                finally { Application.ThreadException -= onError; }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
