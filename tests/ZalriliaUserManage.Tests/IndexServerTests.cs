@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Zalrilia.UserManage.Mod.OrderSignalSystem;
+using Zalrilia.UserManage.UI;
 using Zalrilia.UserManage.UI.Forms;
 using Zalrilia.Windows.Forms.CSForm;
 using static ZalriliaUserManage.Tests.LoginAccountTests;
@@ -11,26 +12,30 @@ namespace ZalriliaUserManage.Tests
 {
     public class IndexServerTests
     {
-        static void Fill(FrDialog_EditIndicator d, string code, string name, int instruments)
+        static void Fill(FrDialog_EditIndicator d, string code, string name, int instruments, int type = 0, string interval = "30")
         {
             var insts = Ui.Field<CheckedListBox>(d, "checkList_instruments");
             Ui.WaitFor(() => insts.Items.Count >= instruments, "the instruments");
             Ui.Field<TextBox>(d, "tx_Code").Text = code;
             Ui.Field<TextBox>(d, "tx_Name").Text = name;
-            Ui.Field<ComboBox>(d, "comboBox_IndicatorType").SelectedIndex = 0;
+            Ui.Field<ComboBox>(d, "comboBox_IndicatorType").SelectedIndex = type;
+            Ui.Field<TextBox>(d, "tx_Interval").Text = interval;
             for (int i = 0; i < instruments; i++)
                 insts.SetItemChecked(i, true);
             Ui.Call(d, "button_OK1_Click", null, System.EventArgs.Empty);
         }
 
         [Fact]
-        public void IndicatorsAreCreatedListedEditedAndADuplicateCodeIsRefused()
+        public void IndicatorsAreCreatedListedEditedAndADuplicateCodeOrABadIntervalIsRefused()
         {
             StandIn.LoginAsAdmin();
             Ui.Run(() =>
             {
-                var screen = new FrList_IndexServer1();
-                screen.Show();
+                // Opened from the main window's menu, as an MDI child.
+                var main = new FrMain();
+                main.Show();
+                main.ShowForm(MenuFactory.DefaultMenuFactory.FindModByID(MenuID.OrderSystem));
+                var screen = main.MdiChildren.OfType<FrList_IndexServer1>().Single();
                 using (var dialogs = new Dialogs())
                 {
                     var tree = Ui.Field<TreeView>(screen, "treeView_Indicator");
@@ -56,18 +61,34 @@ namespace ZalriliaUserManage.Tests
                     Click(screen, ToolButtonType.Add);
                     Assert.Contains("已经存在", dialogs.Messages[messages]);
 
-                    // Edit the aluminium indicator.
-                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text.StartsWith("AL01"));
+                    // A timed indicator (type 3) takes only an interval of at least 1.
                     dialogs.Next<FrDialog_EditIndicator>(d =>
                     {
-                        Ui.Field<TextBox>(d, "tx_Name").Text = "沪铝指标";
+                        Fill(d, "NP01", "净持仓", 1, 2, "abc");
+                        Ui.Field<TextBox>(d, "tx_Interval").Text = "0";
+                        Ui.Call(d, "button_OK1_Click", null, System.EventArgs.Empty);
+                        Ui.Field<TextBox>(d, "tx_Interval").Text = "15";
+                        Ui.Call(d, "button_OK1_Click", null, System.EventArgs.Empty);
+                    });
+                    Click(screen, ToolButtonType.Add);
+                    Ui.WaitFor(() => screen.Enabled && Ui.Field<List<indicator_info>>(screen, "_list").Count == 3, "the timed indicator");
+                    Assert.Equal(2, dialogs.Messages.Count(m => m.Contains("统计周期只能输入数字")));
+                    Assert.Equal(15u, Ui.Field<List<indicator_info>>(screen, "_list").Single(i => i.code == "NP01").interval);
+
+                    // Edit it: the dialog shows its interval, and the edit keeps it.
+                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text.StartsWith("NP01"));
+                    dialogs.Next<FrDialog_EditIndicator>(d =>
+                    {
+                        Assert.Equal("15", Ui.Field<TextBox>(d, "tx_Interval").Text);
+                        Ui.Field<TextBox>(d, "tx_Name").Text = "净持仓指标";
                         Ui.Call(d, "button_OK1_Click", null, System.EventArgs.Empty);
                     });
                     Click(screen, ToolButtonType.Edit);
-                    Ui.WaitFor(() => screen.Enabled && Ui.Field<List<indicator_info>>(screen, "_list").Exists(i => i.name == "沪铝指标"), "the edited indicator");
-                    Assert.Equal(2, Ui.Field<List<indicator_info>>(screen, "_list").Count);
+                    Ui.WaitFor(() => screen.Enabled && Ui.Field<List<indicator_info>>(screen, "_list").Exists(i => i.name == "净持仓指标"), "the edited indicator");
+                    Assert.Equal(3, Ui.Field<List<indicator_info>>(screen, "_list").Count);
+                    Assert.Equal(15u, Ui.Field<List<indicator_info>>(screen, "_list").Single(i => i.code == "NP01").interval);
                 }
-                screen.Dispose();
+                main.Dispose();
             });
         }
     }

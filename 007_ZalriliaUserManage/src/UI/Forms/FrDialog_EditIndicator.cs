@@ -235,24 +235,18 @@ namespace Zalrilia.UserManage.UI.Forms
             }
         }
 
-        public void ValidateInterval()
+        /// <summary>
+        /// The interval must be digits only and at least 1; otherwise the tip is shown and false
+        /// is returned.
+        /// </summary>
+        public bool ValidateInterval()
         {
-            // Convert.ToInt32 runs before the digit regex, so text such as "abc" throws here
-            // instead of showing the tip. The length check and the empty-string check test the
-            // same condition.
-            if (tx_Interval.Text.Length > 0 && tx_Interval.Text != "" && System.Convert.ToInt32(tx_Interval.Text) >= 1)
-            {
-                System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[0-9]*$");
-                if (!reg.IsMatch(tx_Interval.Text.Trim()))
-                {
-                    FrMessageBox.ShowTip(this, "统计周期只能输入数字，最小的为1!");
-                    return;
-                }
-            }
-            else
-            {
-                FrMessageBox.ShowTip(this, "统计周期只能输入数字，最小的为1!");
-            }
+            System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[0-9]+$");
+            uint interval;
+            if (reg.IsMatch(tx_Interval.Text.Trim()) && uint.TryParse(tx_Interval.Text.Trim(), out interval) && interval >= 1)
+                return true;
+            FrMessageBox.ShowTip(this, "统计周期只能输入数字，最小的为1!");
+            return false;
         }
 
         protected override void button_OK1_Click(object sender, EventArgs e)
@@ -309,14 +303,11 @@ namespace Zalrilia.UserManage.UI.Forms
                     // selection, SelectedValue is null and the cast throws.
                     mod.publisherid = (uint)comboBox_publisher.SelectedValue;
                     mod.type = (uint)comboBox_IndicatorType.SelectedValue;
-                    // Only a type of 3 runs ValidateInterval. Its warning does not stop the
-                    // request: the interval is parsed on the next line either way.
-                    if (mod.type == 3)
-                        ValidateInterval();
-                    // Convert.ToUInt32 throws FormatException on an empty or non-numeric interval
-                    // and OverflowException on a negative one. This happens for every type,
-                    // including types where the interval box is disabled. The designer default of
-                    // "30" keeps this parse working until the user edits the box.
+                    // Only a type of 3 uses the interval, so only it runs ValidateInterval, and a
+                    // refused interval stops the request. Other types keep the disabled box's
+                    // designer default of "30", which the parse below accepts.
+                    if (mod.type == 3 && !ValidateInterval())
+                        return;
                     mod.interval = System.Convert.ToUInt32(tx_Interval.Text.Trim());
 
                     create_indicator_req indicator_inforeq = new create_indicator_req();
@@ -337,9 +328,9 @@ namespace Zalrilia.UserManage.UI.Forms
                     req.MinType = (byte) MinType.UpdataIndicator;
                     req.SerialNumber = _SerialNumber;
 
-                    // Edit mode sends _tempMod back with the code, id and publisherid from SetView
-                    // unchanged. The interval is not updated. SetView must have run before an edit
-                    // is submitted, or _tempMod is null.
+                    // Edit mode sends _tempMod back with the code, id, publisherid and interval
+                    // from SetView unchanged. SetView must have run before an edit is submitted,
+                    // or _tempMod is null.
                     _tempMod.describe = tx_describe.Text.Trim();
                     _tempMod.disable = (uint) (ck_visible.Checked ? 1 : 0);
                     // The list is cleared twice. The second clear has no further effect.
@@ -412,6 +403,7 @@ namespace Zalrilia.UserManage.UI.Forms
             _tempMod.name = mod.name;
             _tempMod.publisherid = mod.publisherid;
             _tempMod.type = mod.type;
+            _tempMod.interval = mod.interval;
             comboBox_IndicatorType.SelectedValue = _tempMod.type;
             if (IsAdd)
             {
@@ -444,6 +436,7 @@ namespace Zalrilia.UserManage.UI.Forms
             tx_Code.Text = _tempMod.code;
             tx_describe.Text = _tempMod.describe;
             tx_Name.Text = _tempMod.name;
+            tx_Interval.Text = _tempMod.interval.ToString();
             ck_visible.Checked = _tempMod.disable == 0 ? false : true;
         }
 

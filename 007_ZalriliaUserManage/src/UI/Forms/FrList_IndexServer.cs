@@ -154,7 +154,9 @@ namespace Zalrilia.UserManage.UI.Forms
                 {
                     dialog.SetView(mod);
                 }
-                dialog.ShowDialog(this);
+                // Owner is set above: under Mono ShowDialog(this) from an MDI child would make
+                // the main window the owner, and the dialog's duplicate-code check needs this list.
+                dialog.ShowDialog();
                 if (dialog.IsOK)
                 {
                     ToolButtonClick(this, new ToolButtonClickArgs(ToolButtonType.Search));
