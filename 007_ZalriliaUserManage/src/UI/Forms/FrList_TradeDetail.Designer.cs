@@ -175,7 +175,6 @@ namespace Zalrilia.UserManage.UI.Forms
             this.ClientSize = new System.Drawing.Size(939, 636);
             this.MaximizeBox = true;
             this.Name = "FrList_TradeDetail";
-            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.pl_Query.ResumeLayout(false);
             this.pl_Query.PerformLayout();
             this.pl_Content.ResumeLayout(false);

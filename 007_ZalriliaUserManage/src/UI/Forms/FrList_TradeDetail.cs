@@ -99,18 +99,19 @@ namespace Zalrilia.UserManage.UI.Forms
 
                     break;
 
-                // Export runs only when the last search returned rows. If the folder dialog is
-                // cancelled, strDir keeps its previous value, which starts out empty.
+                // Export runs only when the last search returned rows, into the folder chosen in
+                // the folder dialog; a cancelled dialog exports nothing.
                 case ToolButtonType.Export:
                     //分析报表
                     if (_detaillist != null && _detaillist.Count > 0)
                     {
                         FolderBrowserDialog sfd = new FolderBrowserDialog();
                         sfd.SelectedPath =AppDomain.CurrentDomain.BaseDirectory;
-                        if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        if (sfd.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                         {
-                            strDir = sfd.SelectedPath;
+                            break;
                         }
+                        strDir = sfd.SelectedPath;
                         string str = "";
                         bool suc = ExportReport.Instance.ExportRpt(_detaillist,strDir, out str);
                         // The export result goes through DoInvoke so the follow-up dialog runs in
@@ -246,7 +247,7 @@ namespace Zalrilia.UserManage.UI.Forms
                 this.dateTimePicker_strEnd.Enabled = false;
                 // Sets the end date to now and locks it while the box is checked; unchecking keeps
                 // that date but allows editing.
-                this.dateTimePicker_strEnd.Text = System.DateTime.Now.ToString();
+                this.dateTimePicker_strEnd.Value = System.DateTime.Now;
             }
             else
             {
