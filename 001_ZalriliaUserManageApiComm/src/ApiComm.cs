@@ -62,8 +62,7 @@ namespace Zalrilia.UserManage.ApiComm
         #endregion
         /// <summary>
         /// Cleared by the first disconnect, connect failure or forced logout so later ones raise no
-        /// repeat error; nothing shown sets it back to true, so after one failure later disconnects
-        /// go unreported.
+        /// repeat error; set again by the next login, so that session's disconnect is reported.
         /// </summary>
         private bool IsSuccess = true;
         public void Login(LoginMod tloginMod)
@@ -75,6 +74,7 @@ namespace Zalrilia.UserManage.ApiComm
             // Logs out any earlier session first so the native state is reset before the agent and
             // callback are registered again.
             APICommClass.Logout();
+            IsSuccess = true;
             APICommClass.SetAutoReLoginFlag(true);//工控机自动登录开启
             APICommClass.AddLoginAgent(tloginMod.StrClientIP, tloginMod.UPort);
             // Kept in a field so the delegate outlives the native registration; a local would be
@@ -176,7 +176,7 @@ namespace Zalrilia.UserManage.ApiComm
                         // 掉线后的返回
                         loginMod = null;
                         apidata.ReturnCode = sErrorCode;
-                        apidata.FunCode = (int)EN_Api_Data_FunCode.Other;
+                        apidata.FunCode = (int)EN_Api_Data_FunCode.Disconnect;
                         apidata.Content = string.Format("服务{0}，异常", (int)ucServersType);
                         if (ErrorMsgEventHandler != null)
                         {

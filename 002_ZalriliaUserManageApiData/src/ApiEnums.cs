@@ -7,8 +7,10 @@ namespace Zalrilia.UserManage.ApiData
     {
         /// <summary>登录（连接成功或登录返回码）</summary>
         Login = 4,
-        /// <summary>被踢下线或连接断开</summary>
+        /// <summary>被踢下线</summary>
         Other = 103,
+        /// <summary>连接断开</summary>
+        Disconnect = 104,
         /// <summary>自动登录（连接）失败</summary>
         AutoLoginFail = -88,
     }

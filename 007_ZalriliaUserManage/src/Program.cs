@@ -25,6 +25,8 @@ namespace Zalrilia.UserManage.UI
                 }
                 FrMain frMain = new FrMain();
                 Application.Run(frMain);
+                // Logs out of the SDK, whose reader thread would otherwise keep the process alive.
+                ApiComm.ApiComm.DefaultApiComm.LoginOut();
                 reload = frMain.IsReLoadFrLogin;
             }
         }

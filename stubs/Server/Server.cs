@@ -34,12 +34,31 @@ namespace Zalrilia.UserManage.StandIn
             new Thread(Accept) { IsBackground = true }.Start();
         }
 
+        /// <summary>
+        /// Stops listening and drops every logged-in link, as when the server goes away.
+        /// </summary>
+        public void Stop()
+        {
+            _Listener.Stop();
+            lock (_Online)
+            {
+                foreach (Session session in _Online.Values)
+                    session.Close();
+            }
+        }
+
         void Accept()
         {
-            while (true)
+            try
             {
-                TcpClient client = _Listener.AcceptTcpClient();
-                new Thread(() => Serve(new Session(client))) { IsBackground = true }.Start();
+                while (true)
+                {
+                    TcpClient client = _Listener.AcceptTcpClient();
+                    new Thread(() => Serve(new Session(client))) { IsBackground = true }.Start();
+                }
+            }
+            catch (SocketException)
+            {
             }
         }
 

@@ -1,9 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using Zalrilia.UserManage.BLL;
+using Zalrilia.UserManage.StandIn;
 using Zalrilia.UserManage.UI;
 using Zalrilia.UserManage.UI.Buttons;
 using Zalrilia.UserManage.UI.Forms;
@@ -26,7 +29,7 @@ namespace ZalriliaUserManage.Tests
         }
 
         [Fact]
-        public void CloseOthersLeavesOneTabAndALoginElsewhereBringsTheKickedNotice()
+        public void AllMenusOpenTheirScreensCloseOthersLeavesOneTabAndALoginElsewhereBringsTheKickedNotice()
         {
             StandIn.LoginAsAdmin();
             Ui.Run(() =>
@@ -34,10 +37,15 @@ namespace ZalriliaUserManage.Tests
                 var main = new FrMain();
                 main.Show();
                 var tabs = Ui.Field<TabControl>(main, "tabControl_Title");
+                var menus = Ui.Field<MenuStrip>(main, "_MenuStrip");
+                Assert.Equal(4, menus.Items.Cast<ToolStripItem>().Count(i => i.Visible));
                 main.ShowForm(MenuFactory.DefaultMenuFactory.FindModByID(MenuID.Role));
-                main.ShowForm(MenuFactory.DefaultMenuFactory.FindModByID(MenuID.Supplier));
+                menus.Items[2].PerformClick();
+                menus.Items[3].PerformClick();
                 main.ShowForm(MenuFactory.DefaultMenuFactory.FindModByID(MenuID.Role));
-                Ui.WaitFor(() => tabs.TabCount == 3, "home and two screens");
+                Ui.WaitFor(() => tabs.TabCount == 4, "home and three screens");
+                Assert.Contains(main.MdiChildren, f => f is FrList_IndexServer1);
+                Assert.Contains(main.MdiChildren, f => f is FrList_TradeDetail);
 
                 Ui.Call(main, "ContextMenuStrip_TitleTabPage_Event_ItemClick", null, new ButtonClickArgs { ButtonType = ButtonTypes.CloseOther });
                 Assert.Equal(1, tabs.TabCount);
@@ -51,6 +59,30 @@ namespace ZalriliaUserManage.Tests
                 }
                 main.Dispose();
             });
+        }
+
+        [Fact]
+        public void ADroppedLinkBringsItsNoticeAndTheLoginScreenBackInEachSession()
+        {
+            for (int session = 0; session < 2; session++)
+            {
+                var server = new Server(new Services(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data")));
+                server.Start(0);
+                Assert.Equal(LoginProgressArgs.LoginProgesses.Sucess, StandIn.Login("admin", "123456", server.Port).LoginProgess);
+                Ui.Run(() =>
+                {
+                    var main = new FrMain();
+                    main.Show();
+                    using (var dialogs = new Dialogs())
+                    {
+                        server.Stop();
+                        Ui.WaitFor(() => !main.Visible, "the main window to close");
+                        Assert.Contains(dialogs.Messages, m => m.Contains("与服务器的连接已断开"));
+                        Assert.True(main.IsReLoadFrLogin);
+                    }
+                    main.Dispose();
+                });
+            }
         }
     }
 }

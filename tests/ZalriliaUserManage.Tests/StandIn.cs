@@ -44,14 +44,14 @@ namespace ZalriliaUserManage.Tests
             }
         }
 
-        public static LoginMod LoginModFor(string loginName, string password)
+        public static LoginMod LoginModFor(string loginName, string password, int port = 0)
         {
             return new LoginMod
             {
                 PServersTypeList = new byte[] { 0x90 },
                 ServersTypeListNumber = 1,
                 StrClientIP = System.Text.Encoding.Default.GetBytes("127.0.0.1"),
-                UPort = Port,
+                UPort = port == 0 ? Port : port,
                 StrLoginID = System.Text.Encoding.Default.GetBytes(loginName),
                 StrPWD = System.Text.Encoding.Default.GetBytes(password),
                 LTimeOut = 5000,
@@ -67,7 +67,7 @@ namespace ZalriliaUserManage.Tests
         /// <summary>
         /// Logs in through LoginBLL and returns the last progress step it reported.
         /// </summary>
-        public static LoginProgressArgs Login(string loginName, string password)
+        public static LoginProgressArgs Login(string loginName, string password, int port = 0)
         {
             UseLanguage();
             LoginProgressArgs result = null;
@@ -83,7 +83,7 @@ namespace ZalriliaUserManage.Tests
             LoginBLL.LoginProgressChangedEventHandler += onProgress;
             try
             {
-                LoginBLL.Login(LoginModFor(loginName, password));
+                LoginBLL.Login(LoginModFor(loginName, password, port));
                 Assert.True(done.WaitOne(10000), "no login result");
                 return result;
             }

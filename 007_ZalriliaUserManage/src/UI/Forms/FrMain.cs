@@ -121,8 +121,6 @@ namespace Zalrilia.UserManage.UI.Forms
 
                 //菜单
                 _MenuStrip = MenuFactory.DefaultMenuFactory.CreateMenuStrip(Event_MenuItemClick);
-                // Flow layout lets the menu items wrap onto more rows instead of overflowing.
-                _MenuStrip.LayoutStyle = ToolStripLayoutStyle.Flow;
                 this.Controls.Add(_MenuStrip);
 
                 //底部状态栏
@@ -481,9 +479,10 @@ namespace Zalrilia.UserManage.UI.Forms
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            // The confirmation is asked only once. The flag is cleared before Application.Exit, so
-            // the closing that Exit triggers does not ask again. Answering No cancels the close
-            // and skips the base handler.
+            // The confirmation is asked only once: the flag is cleared, so a later closing does
+            // not ask again. Answering No cancels the close and skips the base handler. The close
+            // itself ends the main window's loop; under Mono, Application.Exit from inside it
+            // would close the MDI children a second time and throw.
             if (_ClosingTip)
             {
                 if (DialogResult.No == FrMessageBox.AskSureToExitProgram(this))
@@ -497,8 +496,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     IsReLoadFrLogin = false;
 
                     _ClosingTip = false;
-
-                    Application.Exit();
                 }
 
             }
