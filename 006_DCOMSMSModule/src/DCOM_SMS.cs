@@ -36,7 +36,7 @@ namespace DCOM_SMSModule {
                  return false;
             else
             {
-                if (re.Substring(1,4) != "num=0")
+                if (!re.StartsWith("num=0"))
                 {
                     return true;
                 }

@@ -24,8 +24,11 @@ namespace GraphTimeSplitExample
         static void Main()
         {
             Application.EnableVisualStyles();
-            Form form = new Form { Text = "GraphTimeSplit", Width = 620, Height = 300 };
-            GraphTimeSplit.GraphTimeSplit split = new GraphTimeSplit.GraphTimeSplit { Dock = DockStyle.Fill, FirstDay = DateTime.Today };
+            Form form = new Form { Text = "GraphTimeSplit", Width = 620, Height = 320 };
+            // The control keeps its designed width, 576: it bounds a section by its ruler's width,
+            // two days of 5-minute points. Without scroll bars (which a font-scaled control shows
+            // under Mono) the ruler takes that whole width.
+            GraphTimeSplit.GraphTimeSplit split = new GraphTimeSplit.GraphTimeSplit { Dock = DockStyle.Left, AutoScroll = false, Width = 576, FirstDay = DateTime.Today };
             Button getData = new Button { Text = "GetData", Dock = DockStyle.Bottom };
             getData.Click += (s, e) => Print(split);
             form.Controls.Add(split);

@@ -1,6 +1,7 @@
 // Stand-in for the SMS gateway on the internet that DCOM_SMS (006) calls. DCOM_SMS reaches it as an
 // HTTP proxy (http_proxy=http://127.0.0.1:PORT): it takes the gateway's send and balance requests,
-// decodes their GB2312 query, records each message and answers in the gateway's "name=value" form.
+// decodes their GB2312 query, records each message and answers in the gateway's "name=value" form;
+// a message with no destination number is refused with "num=0".
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -94,6 +95,9 @@ namespace SmsGateway
             NameValueCollection query = ParseQuery(uri.Query);
             if (uri.AbsolutePath.EndsWith("/gsend.asp"))
             {
+                // A message with no destination number can't be sent: refused, and not recorded.
+                if (string.IsNullOrEmpty(query["dst"]))
+                    return "num=0&success=&faile=&err=号码为空&errid=1";
                 Message message = new Message { User = query["name"], Destination = query["dst"], Text = query["msg"] };
                 lock (_Messages)
                     _Messages.Add(message);

@@ -40,7 +40,7 @@ namespace ZalriliaUserManage.Tests
         {
             string exe = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
                 "../../../../../examples/SmsExample/bin/Debug/net48/SmsExample.exe"));
-            var start = new System.Diagnostics.ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\"", exe, phone, text))
+            var start = new System.Diagnostics.ProcessStartInfo("mono", string.Format("\"{0}\" \"{1}\" \"{2}\"", exe, phone, text))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -56,11 +56,13 @@ namespace ZalriliaUserManage.Tests
         }
 
         [Fact]
-        public void AnSmsReachesTheGatewayIntactAndAnUnreachableGatewayGivesFalse()
+        public void AnSmsReachesTheGatewayIntactAndARefusedOneOrAnUnreachableGatewayGivesFalse()
         {
             var gateway = new SmsGateway.Gateway();
             gateway.Start(0);
             Assert.Contains("sent: True", RunSmsExample(gateway.Port, "13912345678", "会议改到三点 & 带上资料"));
+            // The gateway refuses a message with no number ("num=0...").
+            Assert.Contains("sent: False", RunSmsExample(gateway.Port, "", "没有号码"));
             var message = Assert.Single(gateway.Messages);
             Assert.Equal("13912345678", message.Destination);
             Assert.Equal("会议改到三点 & 带上资料", message.Text);
