@@ -16,7 +16,7 @@ namespace ZalriliaUserManage.Tests
         }
 
         [Fact]
-        public void RolesAreAddedEditedAndDeletedThroughTheirScreens()
+        public void RolesAreAddedSteppedThroughEditedAndDeletedThroughTheirScreens()
         {
             StandIn.LoginAsAdmin();
             Ui.Run(() =>
@@ -29,7 +29,7 @@ namespace ZalriliaUserManage.Tests
                     Ui.WaitFor(() => list.Enabled, "the role query");
                     int before = Ui.Field<List<Role>>(list, "_list").Count;
 
-                    foreach (string name in new[] { "甲角色", "乙角色" })
+                    foreach (string name in new[] { "甲角色", "乙角色", "丙角色" })
                     {
                         dialogs.Next<FrDetail_Role>(d =>
                         {
@@ -39,7 +39,25 @@ namespace ZalriliaUserManage.Tests
                         Click(list, ToolButtonType.Add);
                     }
                     var roles = Ui.Field<List<Role>>(list, "_list");
-                    Assert.Equal(before + 2, roles.Count);
+                    Assert.Equal(before + 3, roles.Count);
+
+                    // 下一条 twice from the first row, then 上一条: each steps from the row shown,
+                    // which is the only one selected.
+                    var grid = Ui.Field<DataGridView>(list, "gridView_Role1");
+                    Ui.SelectRow(grid, 0);
+                    var shown = new List<string>();
+                    dialogs.Next<FrDetail_Role>(d =>
+                    {
+                        foreach (var step in new[] { ToolButtonType.Next, ToolButtonType.Next, ToolButtonType.Previous })
+                        {
+                            Click(d, step);
+                            shown.Add(Ui.Field<TextBox>(d, "tx_RoleName").Text);
+                        }
+                        Assert.Single(grid.SelectedRows);
+                        d.Close();
+                    });
+                    Click(list, ToolButtonType.Detail);
+                    Assert.Equal(new[] { roles[1].strRoleName, roles[2].strRoleName, roles[1].strRoleName }, shown);
 
                     Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_Role1"), roles.FindIndex(r => r.strRoleName == "甲角色"));
                     dialogs.Next<FrDetail_Role>(d =>
@@ -59,7 +77,7 @@ namespace ZalriliaUserManage.Tests
                     roles = Ui.Field<List<Role>>(list, "_list");
                     Assert.Contains(roles, r => r.strRoleName == "甲角色" && r.strRemark == "改过");
                     Assert.DoesNotContain(roles, r => r.strRoleName == "乙角色");
-                    Assert.Equal(before + 1, roles.Count);
+                    Assert.Equal(before + 2, roles.Count);
                 }
                 list.Dispose();
             });

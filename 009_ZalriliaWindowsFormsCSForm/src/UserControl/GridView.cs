@@ -279,6 +279,17 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
 
         #endregion
 
+        /// <summary>
+        /// With MultiSelect off, selecting a row leaves it the only one selected, as on .NET; Mono
+        /// keeps the rows selected before it.
+        /// </summary>
+        protected override void SetSelectedRowCore(int rowIndex, bool selected)
+        {
+            if (selected && !MultiSelect)
+                ClearSelection();
+            base.SetSelectedRowCore(rowIndex, selected);
+        }
+
         #region 表格行号
 
         /// <summary>
