@@ -38,23 +38,24 @@ namespace ZalriliaUserManage.Tests
                             Ui.Field<TextBox>(d, "tx_Port").Text = "21";
                             Ui.Field<TextBox>(d, "tx_FTPUser").Text = "ftp-" + name;
                             Ui.Field<TextBox>(d, "tx_FTPPWD").Text = "secret";
-                            Click(d, ToolButtonType.Save);
+                            Click(d, ToolButtonType.SaveAndClose);
                         });
                         Click(list, ToolButtonType.Add);
                     }
-                    var servers = Select(list);
-                    Assert.Equal(before + 2, servers.Count);
+                    // Edited at once, from the list's own copies of the added servers.
+                    var servers = Ui.Field<List<CommonServerInfo>>(list, "_list");
+                    Ui.WaitFor(() => Ui.Field<DataGridView>(list, "gridView_CommService1").Rows.Count == before + 2, "the added servers");
 
                     Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_CommService1"), servers.FindIndex(s => s.strServerName == "行情采集"));
                     dialogs.Next<FrDetail_CommService>(d =>
                     {
                         Ui.Field<TextBox>(d, "tx_Remark").Text = "主用";
-                        Click(d, ToolButtonType.Save);
+                        Click(d, ToolButtonType.SaveAndClose);
                     });
                     Click(list, ToolButtonType.Edit);
 
                     Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_CommService1"), servers.FindIndex(s => s.strServerName == "文件服务"));
-                    dialogs.Next<FrDetail_CommService>(d => Click(d, ToolButtonType.Save));
+                    dialogs.Next<FrDetail_CommService>(d => SaveWithOK(d));
                     Click(list, ToolButtonType.Delete);
 
                     servers = Select(list);

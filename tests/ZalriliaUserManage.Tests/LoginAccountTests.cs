@@ -19,6 +19,16 @@ namespace ZalriliaUserManage.Tests
         }
 
         /// <summary>
+        /// Saves with 确定, which keeps the dialog open, then closes it.
+        /// </summary>
+        internal static void SaveWithOK(FrDetail d)
+        {
+            Click(d, ToolButtonType.OK);
+            Ui.WaitFor(() => d.EditStatus == EditStatus.View, "the save with 确定");
+            d.Close();
+        }
+
+        /// <summary>
         /// Adds a role through ApiComm and returns its id.
         /// </summary>
         internal static int AddRole(string name)
@@ -89,7 +99,7 @@ namespace ZalriliaUserManage.Tests
                     dialogs.Next<FrDetail_LoginAccount>(d =>
                     {
                         Click(d, ToolButtonType.Delete);
-                        Click(d, ToolButtonType.SaveAndClose);
+                        SaveWithOK(d);
                     });
                     Click(list, ToolButtonType.Detail);
                     Assert.Empty(Ui.Field<List<LoginAccountInfo>>(list, "_list"));

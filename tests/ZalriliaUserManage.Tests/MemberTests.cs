@@ -53,7 +53,7 @@ namespace ZalriliaUserManage.Tests
                     Click(list, ToolButtonType.Edit);
 
                     Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_Member1"), members.FindIndex(x => x.strCode == "M02"));
-                    dialogs.Next<FrDetail_Member>(d => Click(d, ToolButtonType.SaveAndClose));
+                    dialogs.Next<FrDetail_Member>(d => SaveWithOK(d));
                     Click(list, ToolButtonType.Delete);
 
                     members = Search(list);

@@ -68,7 +68,7 @@ namespace ZalriliaUserManage.Tests
                     Click(list, ToolButtonType.Edit);
 
                     Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_Role1"), roles.FindIndex(r => r.strRoleName == "乙角色"));
-                    dialogs.Next<FrDetail_Role>(d => Click(d, ToolButtonType.SaveAndClose));
+                    dialogs.Next<FrDetail_Role>(d => LoginAccountTests.SaveWithOK(d));
                     Click(list, ToolButtonType.Delete);
 
                     // A new query shows exactly what the screens left.

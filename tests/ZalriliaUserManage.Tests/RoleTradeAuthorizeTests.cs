@@ -79,7 +79,7 @@ namespace ZalriliaUserManage.Tests
                     dialogs.Next<FrDetail_RoleTradeAuthorize>(d =>
                     {
                         Click(d, ToolButtonType.Delete);
-                        Click(d, ToolButtonType.保存退出);
+                        SaveWithOK(d);
                     });
                     Click(list, ToolButtonType.Open);
                     Assert.Empty(Find(list, role1));

@@ -73,7 +73,7 @@ namespace ZalriliaUserManage.Tests
                         Click(d, ToolButtonType.SaveClose);
                     });
                     Assert.Equal(7002, counter.iPort);
-                    Detail<FrDetail_TradeInterface>(dialogs, interfaces, "gridView_TradeInterface1", ToolButtonType.Delete, row, d => Click(d, ToolButtonType.SaveClose));
+                    Detail<FrDetail_TradeInterface>(dialogs, interfaces, "gridView_TradeInterface1", ToolButtonType.Delete, row, d => SaveWithOK(d));
                     Assert.DoesNotContain(Ui.Field<List<TradeInterface>>(interfaces, "_list"), t => t.strName == "华泰柜台");
 
                     // Update one supplier and delete the other.
@@ -84,7 +84,7 @@ namespace ZalriliaUserManage.Tests
                         Click(d, ToolButtonType.SaveAndExit);
                     });
                     Detail<FrDetail_Supplier>(dialogs, suppliers, "gridView_Supplier1", ToolButtonType.Delete, list.FindIndex(s => s.strSupplierName == "中信供货"),
-                        d => Click(d, ToolButtonType.SaveAndExit));
+                        d => SaveWithOK(d));
                     Click(suppliers, ToolButtonType.Search);
                     Ui.WaitFor(() => suppliers.Enabled, "the supplier search");
                     list = Ui.Field<List<Supplier>>(suppliers, "_list");

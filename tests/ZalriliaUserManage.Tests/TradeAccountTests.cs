@@ -14,7 +14,8 @@ namespace ZalriliaUserManage.Tests
         {
             Ui.Field<TextBox>(list, "tx_LoginName").Text = loginName;
             Ui.Field<TextBox>(list, "tx_TradeAccount").Text = "";
-            Click(list, ToolButtonType.Refresh);
+            // The main tool bar's 查询.
+            Click(list, ToolButtonType.Search);
             Ui.WaitFor(() => list.Enabled && Ui.Field<DataGridView>(list, "gridView_TradeAccount1").Rows.Count == Ui.Field<List<TradeAccountLoginInfo>>(list, "_list").Count, "the trade account search");
             return Ui.Field<List<TradeAccountLoginInfo>>(list, "_list");
         }
@@ -53,7 +54,7 @@ namespace ZalriliaUserManage.Tests
 
                     Search(list, "zhaoliu");
                     Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_TradeAccount1"), 0);
-                    dialogs.Next<FrDetail_TradeAccount>(d => Click(d, ToolButtonType.SaveAndClose));
+                    dialogs.Next<FrDetail_TradeAccount>(d => SaveWithOK(d));
                     Click(list, ToolButtonType.Delete);
                     Assert.Empty(Search(list, "zhaoliu"));
                     Assert.Equal(2, Search(list, "").Count);

@@ -116,9 +116,10 @@ namespace Zalrilia.UserManage.UI.Forms
             {
                 case ToolButtonType.OK:
                 case ToolButtonType.Save:
-                    // Save sets AllowClosedWhenSaved and OK clears it. The saved-OK notification
-                    // then decides whether the form closes.
-                    this.AllowClosedWhenSaved = (e.ToolButtonType == ToolButtonType.Save ? true : false);
+                case ToolButtonType.SaveAndClose:
+                    // Save and SaveAndClose set AllowClosedWhenSaved and OK clears it. The
+                    // saved-OK notification then decides whether the form closes.
+                    this.AllowClosedWhenSaved = (e.ToolButtonType != ToolButtonType.OK);
 
                     switch (this.EditStatus)
                     {

@@ -137,6 +137,7 @@ namespace Zalrilia.UserManage.UI.Forms
             }
             switch (e.ToolButtonType)
             {
+                case ToolButtonType.OK:
                 case ToolButtonType.Save:
                 case ToolButtonType.SaveAndClose:
                     this.AllowClosedWhenSaved = (e.ToolButtonType == ToolButtonType.SaveAndClose);

@@ -152,9 +152,10 @@ namespace Zalrilia.UserManage.UI.Forms
             if (e == null) return;
             switch (e.ToolButtonType)
             {
+                case ToolButtonType.OK:
                 case ToolButtonType.退出:
                 case ToolButtonType.保存退出:
-                    // Both buttons save. The only difference is whether the form closes after a
+                    // Each button saves. The only difference is whether the form closes after a
                     // successful save.
                     AllowClosedWhenSaved = (e.ToolButtonType == ToolButtonType.保存退出);
                     switch (EditStatus)

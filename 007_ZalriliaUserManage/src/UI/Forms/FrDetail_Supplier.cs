@@ -112,6 +112,7 @@ namespace Zalrilia.UserManage.UI.Forms
                 return;
             }
             switch (e.ToolButtonType) {
+                case ToolButtonType.OK:
                 case ToolButtonType.Save:
                 case ToolButtonType.SaveAndExit:
                     // Decides whether the form closes or refreshes once the save reply arrives.

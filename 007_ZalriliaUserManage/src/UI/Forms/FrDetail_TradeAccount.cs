@@ -141,6 +141,7 @@ namespace Zalrilia.UserManage.UI.Forms
             
             switch (e.ToolButtonType)
             {
+                case ToolButtonType.OK://确定
                 case ToolButtonType.Save://保存
                 case ToolButtonType.SaveAndClose://保存并关闭
                     // This is set before dispatch so the base class knows whether to close once

@@ -335,6 +335,7 @@ namespace Zalrilia.UserManage.UI.Forms
                 return;
             switch (e.ToolButtonType)
             {
+                case CSForm.ToolButtonType.OK:
                 case CSForm.ToolButtonType.Save:
                 case CSForm.ToolButtonType.SaveClose:
                     // SaveClose differs from Save only in closing the form after a successful

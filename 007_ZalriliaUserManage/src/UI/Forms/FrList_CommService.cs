@@ -209,6 +209,8 @@ namespace Zalrilia.UserManage.UI.Forms
                             comm.strServerName = comm0.strServerName;
                             comm.strProtocol = comm0.strProtocol;
                             comm.strRemark = comm0.strRemark;
+                            comm.strFTPUser = comm0.strFTPUser;
+                            comm.strPassword = comm0.strPassword;
                             if (_list == null)
                             {
                                 _list = new List<CommonServerInfo>();
@@ -239,6 +241,8 @@ namespace Zalrilia.UserManage.UI.Forms
                                     comm.strServerName = comm0.strServerName;
                                     comm.strProtocol = comm0.strProtocol;
                                     comm.strRemark = comm0.strRemark;
+                                    comm.strFTPUser = comm0.strFTPUser;
+                                    comm.strPassword = comm0.strPassword;
                                     
                                     DoInvoke(this, new InvokeArgs("Bind"));
 

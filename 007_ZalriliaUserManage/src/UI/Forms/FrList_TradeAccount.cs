@@ -62,6 +62,7 @@ namespace Zalrilia.UserManage.UI.Forms
                 return;
             switch (e.ToolButtonType)
             {
+                case ToolButtonType.Search:
                 case ToolButtonType.Refresh:
                     var apiData = new ApiDataEventArgs(_SerialNumber)
                     {
