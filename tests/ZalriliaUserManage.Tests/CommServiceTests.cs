@@ -12,10 +12,7 @@ namespace ZalriliaUserManage.Tests
     {
         static List<CommonServerInfo> Select(FrList_CommService list)
         {
-            Click(list, ToolButtonType.Select);
-            Ui.WaitFor(() => list.Enabled && Ui.Field<List<CommonServerInfo>>(list, "_list") != null
-                && Ui.Field<DataGridView>(list, "gridView_CommService1").Rows.Count == Ui.Field<List<CommonServerInfo>>(list, "_list").Count, "the server query");
-            return Ui.Field<List<CommonServerInfo>>(list, "_list");
+            return Query<CommonServerInfo>(list, ToolButtonType.Select, "gridView_CommService1");
         }
 
         [Fact]

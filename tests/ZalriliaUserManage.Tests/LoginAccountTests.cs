@@ -19,6 +19,17 @@ namespace ZalriliaUserManage.Tests
         }
 
         /// <summary>
+        /// Presses a list's query button and waits until its grid shows the list it received.
+        /// </summary>
+        internal static List<T> Query<T>(Fr list, ToolButtonType type, string grid)
+        {
+            Click(list, type);
+            Ui.WaitFor(() => list.Enabled && Ui.Field<List<T>>(list, "_list") != null
+                && Ui.Field<DataGridView>(list, grid).Rows.Count == Ui.Field<List<T>>(list, "_list").Count, "the query of " + grid);
+            return Ui.Field<List<T>>(list, "_list");
+        }
+
+        /// <summary>
         /// Saves with 确定, which keeps the dialog open, then closes it.
         /// </summary>
         internal static void SaveWithOK(FrDetail d)

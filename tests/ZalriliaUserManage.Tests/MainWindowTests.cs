@@ -1,12 +1,10 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
 using Zalrilia.UserManage.BLL;
-using Zalrilia.UserManage.StandIn;
 using Zalrilia.UserManage.UI;
 using Zalrilia.UserManage.UI.Buttons;
 using Zalrilia.UserManage.UI.Forms;
@@ -66,8 +64,7 @@ namespace ZalriliaUserManage.Tests
         {
             for (int session = 0; session < 2; session++)
             {
-                var server = new Server(new Services(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data")));
-                server.Start(0);
+                var server = StandIn.StartServer();
                 Assert.Equal(LoginProgressArgs.LoginProgesses.Sucess, StandIn.Login("admin", "123456", server.Port).LoginProgess);
                 Ui.Run(() =>
                 {

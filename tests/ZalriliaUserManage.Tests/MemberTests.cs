@@ -13,9 +13,7 @@ namespace ZalriliaUserManage.Tests
     {
         static List<Member> Search(FrList_Member list)
         {
-            Click(list, ToolButtonType.Search);
-            Ui.WaitFor(() => list.Enabled && list._list != null && Ui.Field<DataGridView>(list, "gridView_Member1").Rows.Count == list._list.Count, "the member search");
-            return list._list;
+            return Query<Member>(list, ToolButtonType.Search, "gridView_Member1");
         }
 
         [Fact]

@@ -4,17 +4,12 @@ using Xunit;
 using Zalrilia.UserManage.Mod.AccountServiceHostProtocol;
 using Zalrilia.UserManage.UI.Forms;
 using Zalrilia.Windows.Forms.CSForm;
-using Zalrilia.Windows.Forms.CSForm.Args;
+using static ZalriliaUserManage.Tests.LoginAccountTests;
 
 namespace ZalriliaUserManage.Tests
 {
     public class RoleTests
     {
-        static void Click(Fr form, ToolButtonType type)
-        {
-            form.ToolButtonClick(form, new ToolButtonClickArgs(type));
-        }
-
         [Fact]
         public void RolesAreAddedSteppedThroughEditedAndDeletedThroughTheirScreens()
         {
@@ -68,7 +63,7 @@ namespace ZalriliaUserManage.Tests
                     Click(list, ToolButtonType.Edit);
 
                     Ui.SelectRow(Ui.Field<DataGridView>(list, "gridView_Role1"), roles.FindIndex(r => r.strRoleName == "乙角色"));
-                    dialogs.Next<FrDetail_Role>(d => LoginAccountTests.SaveWithOK(d));
+                    dialogs.Next<FrDetail_Role>(d => SaveWithOK(d));
                     Click(list, ToolButtonType.Delete);
 
                     // A new query shows exactly what the screens left.

@@ -26,10 +26,8 @@ namespace ZalriliaUserManage.Tests
         {
             Ui.Field<Combox_Role>(list, "combox_Role1").SelectedRoleID = role;
             Ui.Field<Combox_TradeInterface>(list, "combox_TradeInterface1").SelectedTradeInterfaceID = 0;
-            Click(list, ToolButtonType.Find);
             // The form is enabled before the rows are bound.
-            Ui.WaitFor(() => list.Enabled && Ui.Field<DataGridView>(list, "gridView_RoleRight1").Rows.Count == Ui.Field<List<RoleTradeAuthorize>>(list, "_list").Count, "the authorisation search");
-            return Ui.Field<List<RoleTradeAuthorize>>(list, "_list");
+            return Query<RoleTradeAuthorize>(list, ToolButtonType.Find, "gridView_RoleRight1");
         }
 
         [Fact]

@@ -26,13 +26,20 @@ namespace ZalriliaUserManage.Tests
                 lock (typeof(StandIn))
                 {
                     if (_Server == null)
-                    {
-                        _Server = new Server(new Services(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data")));
-                        _Server.Start(0);
-                    }
+                        _Server = StartServer();
                     return _Server.Port;
                 }
             }
+        }
+
+        /// <summary>
+        /// A stand-in server on a free port, with the seed data beside the tests.
+        /// </summary>
+        public static Server StartServer()
+        {
+            var server = new Server(new Services(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data")));
+            server.Start(0);
+            return server;
         }
 
         public static void UseLanguage()

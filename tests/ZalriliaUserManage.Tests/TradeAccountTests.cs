@@ -15,9 +15,7 @@ namespace ZalriliaUserManage.Tests
             Ui.Field<TextBox>(list, "tx_LoginName").Text = loginName;
             Ui.Field<TextBox>(list, "tx_TradeAccount").Text = "";
             // The main tool bar's 查询.
-            Click(list, ToolButtonType.Search);
-            Ui.WaitFor(() => list.Enabled && Ui.Field<DataGridView>(list, "gridView_TradeAccount1").Rows.Count == Ui.Field<List<TradeAccountLoginInfo>>(list, "_list").Count, "the trade account search");
-            return Ui.Field<List<TradeAccountLoginInfo>>(list, "_list");
+            return Query<TradeAccountLoginInfo>(list, ToolButtonType.Search, "gridView_TradeAccount1");
         }
 
         [Fact]
