@@ -37,10 +37,10 @@ namespace Zalrilia.UserManage.ApiComm
         public static extern void SetAutoReLoginFlag(bool IsReLogin);
 
         /// <summary>
-        /// Declared Cdecl while the name carries a stdcall decoration; the declared convention
+        /// Declared StdCall to match the stdcall decoration on the name; the declared convention
         /// decides who cleans the stack, so it must match the native export.
         /// </summary>
-        [DllImport("ClientSDK.dll", EntryPoint = "_ServiceRequest@40", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("ClientSDK.dll", EntryPoint = "_ServiceRequest@40", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
         public static extern Boolean ServiceRequest(byte ServersType, UInt32 SerialNumber, byte[] DataBuffer, UInt32 DataLen, byte MainType, byte MinType, UInt32 lTimeOut = 0);
         [DllImport("ClientSDK.dll", EntryPoint = "_AddIdentifier@8", CharSet = CharSet.Ansi)]
         public static extern void AddIdentifier(string pIdentifier, int ulLength);
