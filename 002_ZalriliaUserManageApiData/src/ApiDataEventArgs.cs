@@ -92,20 +92,19 @@ namespace Zalrilia.UserManage.ApiData
 		}
 		
 		/// <summary>
-		/// Reads and writes the "IP" key, the same key the IP property uses, so setting one changes
-		/// what the other returns.
+		/// Reads and writes the "chVersion" key, kept apart from the "IP" key used by the IP property.
 		/// </summary>
 		public byte ChVersion
 		{
 			get
 			{
 				byte result = 0;
-				byte.TryParse(this.GetItemValue("IP"), out result);
+				byte.TryParse(this.GetItemValue("chVersion"), out result);
 				return result;
 			}
 			set
 			{
-				this.SetItemValue("IP", value.ToString());
+				this.SetItemValue("chVersion", value.ToString());
 			}
 		}
 		

@@ -27,11 +27,13 @@ namespace ZalriliaUserManage.Tests
         }
 
         [Fact]
-        public void ChVersionAndIpShareOneKey()
+        public void ChVersionAndIpKeepTheirOwnKeys()
         {
             var args = new ApiDataEventArgs();
+            args.IP = "127.0.0.1";
             args.ChVersion = 5;
-            Assert.Equal("5", args.IP);
+            Assert.Equal("127.0.0.1", args.IP);
+            Assert.Equal(5, args.ChVersion);
         }
 
         [Fact]
