@@ -14,7 +14,7 @@ namespace Zalrilia.UserManage.GridViews
             // Columns are added only outside the designer, in the order Name then State.
             if (!Zalrilia.Windows.Forms.CSForm.DesignMode.IsDesignMode)
             {
-                AddCol("Name ", Local.GetString("公司"), "Name ", 100, true);
+                AddCol("Name", Local.GetString("公司"), "Name", 100, true);
                 AddCol("State", Local.GetString("状态"), "State", 100, true);
             }
         }
