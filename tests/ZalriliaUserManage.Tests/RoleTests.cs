@@ -11,6 +11,22 @@ namespace ZalriliaUserManage.Tests
     public class RoleTests
     {
         [Fact]
+        public void AScreenWaitingForAReplyThatNeverComesIsReleasedAtItsTimeOut()
+        {
+            Ui.Run(() =>
+            {
+                var list = new FrList_Role();
+                typeof(Fr).GetField("_TimeOut", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(list, 300);
+                list.Show();
+                // A request sets Enabled to false until its reply comes.
+                list.Enabled = false;
+                Ui.WaitFor(() => list.Enabled, "the time-out");
+                list.Close();
+                Assert.True(list.IsDisposed);
+            });
+        }
+
+        [Fact]
         public void RolesAreAddedSteppedThroughEditedAndDeletedThroughTheirScreens()
         {
             StandIn.LoginAsAdmin();

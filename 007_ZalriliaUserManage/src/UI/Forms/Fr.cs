@@ -375,10 +375,10 @@ namespace Zalrilia.UserManage.UI.Forms
 
             switch (e.Type)
             {
-                // A timeout sets Enabled to false, which re-adds the waiting suffix and restarts
-                // the timer rather than releasing the form.
+                // A timeout sets Enabled to true, which removes the waiting suffix and stops
+                // the timer, releasing the form.
                 case "TimeOut":
-                    this.Enabled = false;
+                    this.Enabled = true;
                     break;
                 case "Error":
                     this.Enabled = true;
