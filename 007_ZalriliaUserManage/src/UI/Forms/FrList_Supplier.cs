@@ -215,7 +215,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     {
                         if (_list != null)
                         {
-                            _list.Clear();
                             _list = null;
                         }
                         // The reply's list becomes the row source itself, not a copy of it.
