@@ -116,9 +116,9 @@ namespace Zalrilia.UserManage.UI.Forms
 
                 if (d != null)
                 {
-                    // Only a success code with at least one row replaces _list. An empty or failed
+                    // Only a success code replaces _list, so an empty result clears the rows. A failed
                     // reply keeps the old rows and reports errorMsg with the code, e.g. "msg[0]".
-                    if (d.iResponse == 1 && d.tradeInterface != null && d.tradeInterface.Count > 0)
+                    if (d.iResponse == 1)
                     {
                         if (_list != null)
                         {
@@ -126,7 +126,7 @@ namespace Zalrilia.UserManage.UI.Forms
                             _list = null;
                         }
 
-                        _list = d.tradeInterface;
+                        _list = d.tradeInterface ?? new List<TradeInterface>();
                         // The refreshed list is handed to TradeInterfaceBLL before the grid is
                         // rebound.
                         TradeInterfaceBLL.RefreshMods(this._list);
@@ -136,6 +136,10 @@ namespace Zalrilia.UserManage.UI.Forms
                     {
                         this.DoInvoke(this, new InvokeArgs("Error2", null, string.Format("{0}[{1}]", d.errorMsg, d.iResponse)));
                     }
+                }
+                else
+                {
+                    this.DoInvoke(this, new InvokeArgs("Bind", null, null));
                 }
 
             }
