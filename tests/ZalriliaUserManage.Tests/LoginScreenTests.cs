@@ -78,5 +78,20 @@ namespace ZalriliaUserManage.Tests
                 });
             });
         }
+
+        [Fact]
+        public void AServerWithoutAnAddressLeavesTheLoginScreenOpenForAnotherTry()
+        {
+            StartTests.WithLoginConfig(() => Ui.Run(() =>
+            {
+                var mod = LoginConfigBLL.ReadMod();
+                mod.Servers[0].IPs.Clear();
+                LoginConfigBLL.WriteMod(mod);
+                FrLogin login = StartTests.LoginThroughScreen("admin", "123456");
+                Assert.True(Ui.Field<Control>(login, "bt_OK").Enabled);
+                Assert.False(Ui.Field<ProgressBar>(login, "progressBar1").Visible);
+                login.Dispose();
+            }));
+        }
     }
 }

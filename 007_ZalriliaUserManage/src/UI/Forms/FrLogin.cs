@@ -598,7 +598,8 @@ namespace Zalrilia.UserManage.UI.Forms
                 }
 
                 // Controls are disabled and the marquee bar shown until a LoginFail, NoLogin or
-                // Error result calls SetEnabled(true); a successful login closes the form instead.
+                // Error result, or an exception below, calls SetEnabled(true); a successful login
+                // closes the form instead.
                 SetEnabled(false);
                 _IsLoginOK = false;
                 // Cleared before each attempt so progress text from a new attempt can replace an
@@ -615,8 +616,8 @@ namespace Zalrilia.UserManage.UI.Forms
                 loginMod.ServersTypeListNumber = loginMod.PServersTypeList.Length;
 
                 // Only the first address of the selected server is used for IP, port and net type;
-                // a server with an empty IPs list throws here and the catch only logs it, leaving
-                // the form enabled.
+                // a server with an empty IPs list throws here and the catch logs it and
+                // re-enables the form.
                 loginMod.StrClientIP = System.Text.Encoding.Default.GetBytes(combox_Servers1.SelectedServer.IPs[0].Address);//ip
                 loginMod.StrLoginID        = System.Text.Encoding.Default.GetBytes(combox_LoginUser1.Text.Trim());
                 loginMod.StrMachineCode    = new byte[1];
@@ -645,6 +646,7 @@ namespace Zalrilia.UserManage.UI.Forms
             catch (Exception exp)
             {
                 Log.WriteSystemErrorLog(this.Text, "登录", "bt_OK_Click", exp.ToString());
+                SetEnabled(true);
             }
         }
 
