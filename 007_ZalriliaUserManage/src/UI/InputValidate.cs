@@ -22,7 +22,7 @@ namespace Zalrilia.UserManage.UI
         /// </summary>
         public const string RegexStr_Double = @"^\d+\.?\d*$";
         public const string RegexStr_Email = @"^\w+((-\w+)|(\.\w+))*\@[A-Za-z0-9]+((\.|-)[A-Za-z0-9]+)*\.[A-Za-z0-9]+$";
-        public const string RegexStr_Fax = @"^[+]{0,1}(d){1,3}[ ]?([-]?((d)|[ ]){1,12})+$/";
+        public const string RegexStr_Fax = @"^[+]{0,1}(\d){1,3}[ ]?([-]?((\d)|[ ]){1,12})+$";
         /// <summary>
         /// Eighteen characters in all: six digits not starting with 0, a four-digit year starting
         /// 1-9, a month 01-12, a day 00-31, three digits, then a digit or an upper-case X.
