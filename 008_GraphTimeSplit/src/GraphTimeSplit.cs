@@ -388,6 +388,7 @@ namespace GraphTimeSplit {
 			newSect.BorderColorDefault = TimeSectBorderColorDefault;
 			newSect.BackgroundColorActived = TimeSectBackgroundColorActived;
 			newSect.BackgroundColorDefault = TimeSectBackgroundColorDefault;
+			newSect.ReadOnly = ReadOnly;
 
 			// 注册事件
 			newSect.Event_IsSelected += sect_Event_IsSelected;
@@ -410,9 +411,9 @@ namespace GraphTimeSplit {
 			newSect.Index = index;
 			_list.Add(newSect);
 
-			// On a non-empty list, -1 clamps to 0, so the next assignment normally counts as a
-			// change and reapplies IsSelected to the shifted indices.
-			SelectedIndex = -1;
+			// Clearing the stored index makes the next assignment count as a change and reapply
+			// IsSelected to the shifted indices.
+			_SelectedIndex = -1;
 			SelectedIndex = index;
 
 			// 绘图
@@ -458,7 +459,7 @@ namespace GraphTimeSplit {
 				for (int i = index; i < _list.Count; i++) {
 					_list[i].Index = _list[i].Index - 1;
 				}
-				SelectedIndex = -1;
+				_SelectedIndex = -1;
 				// Selection stays at the same position, falls back to the new last period when the
 				// last one was removed, and becomes -1 when the list is empty.
 				if ((_list.Count - 1) >= index) {
@@ -547,12 +548,12 @@ namespace GraphTimeSplit {
 					SelectedIndex--;
 					break;
 				case Keys.Delete:
-					if (e.Control) {
+					if (e.Control && !ReadOnly) {
 						DeleteAt(SelectedIndex);
 					}
 					break;
 				case Keys.Space:
-					if (e.Control) {
+					if (e.Control && !ReadOnly) {
 						AddAt(SelectedIndex + 1);
 					}
 					break;
@@ -830,6 +831,7 @@ namespace GraphTimeSplit {
 
 				GraphTimeSect sect = new GraphTimeSect();
 				sect.Index = i;
+				sect.ReadOnly = ReadOnly;
 				// 注册事件
 				sect.Event_IsSelected += sect_Event_IsSelected;
 				sect.Event_HasSetSize += sect_Event_HasSetSize;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Net;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ZalriliaUserManage.Tests
@@ -25,10 +26,23 @@ namespace ZalriliaUserManage.Tests
                 Assert.Equal(dt.Rows[0]["EndTime"], dt.Rows[1]["StartTime"]);
                 Assert.True(string.CompareOrdinal((string)dt.Rows[1]["EndTime"], (string)dt.Rows[1]["StartTime"]) > 0);
 
+                // The first period was selected, so the one put before it takes the selection.
                 Assert.True(split.DeleteAt(0));
-                Assert.NotNull(split.AddAtFirst());
+                Assert.True(split.AddAtFirst().IsSelected);
                 split.GetData(out dt);
                 Assert.Equal(2, dt.Rows.Count);
+
+                // A read-only control neither adds nor deletes from its keys, and a period added
+                // to it is read-only too.
+                split.ReadOnly = true;
+                Assert.True(split.DeleteAt(1));
+                foreach (Keys key in new[] { Keys.Space, Keys.Delete })
+                {
+                    Ui.Call(split, "sect_Event_KeyDown", null, new KeyEventArgs(Keys.Control | key));
+                    split.GetData(out dt);
+                    Assert.Equal(1, dt.Rows.Count);
+                }
+                Assert.True(split.AddAtLast().ReadOnly);
                 split.Dispose();
             });
         }
