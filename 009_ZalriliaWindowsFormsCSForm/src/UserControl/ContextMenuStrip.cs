@@ -33,9 +33,12 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
             set
             {
                 ToolStripItem item = FindItem(buttonType);
-                if (item != null)
+                if (item != null && item != value)
                 {
-                    item = value;
+                    ToolStripItemCollection items = item.Owner.Items;
+                    int index = items.IndexOf(item);
+                    items.Insert(index, value);
+                    items.Remove(item);
                 }
             }
         }
