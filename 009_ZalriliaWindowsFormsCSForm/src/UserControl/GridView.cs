@@ -357,7 +357,7 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
 
                 Pen gridLine = new Pen(GridBrush);
                 String currentStr = e.Value == null ? "" : e.Value.ToString().Trim();
-                String currentColStr = CurrentRow.Cells[e.ColumnIndex].Value == null ? "" : CurrentRow.Cells[e.ColumnIndex].Value.ToString().Trim();
+                String currentColStr = CurrentRow == null || CurrentRow.Cells[e.ColumnIndex].Value == null ? "" : CurrentRow.Cells[e.ColumnIndex].Value.ToString().Trim();
                 // An empty cell skips the search and keeps countDown at 0, so it never draws a
                 // bottom line and neighbouring empty cells run together.
                 if (!string.IsNullOrEmpty(currentStr))
@@ -366,7 +366,7 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
                     // so the row order decides which groups form.
                     for (int i = e.RowIndex; i < this.Rows.Count; i++)//向下查找相同内容
                     {
-                        if (this.Rows[i].Cells[e.ColumnIndex].Value.ToString().Equals(currentStr))
+                        if (Convert.ToString(this.Rows[i].Cells[e.ColumnIndex].Value).Trim().Equals(currentStr))
                         {
                             countDown++;
                             if (e.RowIndex != i)
@@ -381,7 +381,7 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
                     }
                     for (int i = e.RowIndex; i >= 0; i--)
                     {
-                        if (this.Rows[i].Cells[e.ColumnIndex].Value.ToString().Equals(currentStr))
+                        if (Convert.ToString(this.Rows[i].Cells[e.ColumnIndex].Value).Trim().Equals(currentStr))
                         {
                             countUp++;
                             if (e.RowIndex != i)
@@ -418,7 +418,10 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
                 // Whichever cell of the run is painted last redraws the text whole.
                 e.Graphics.FillRectangle(backGroundBrush, e.CellBounds);
 
-                PaintingFont(e, cellWidth, countUp, countDown, Count);
+                if (e.Value != null)
+                {
+                    PaintingFont(e, cellWidth, countUp, countDown, Count);
+                }
 
                 // The bottom grid line is drawn only on the last row of the run, which hides the
                 // horizontal lines inside it.
