@@ -132,7 +132,7 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
                 base.BackColor = value ? System.Drawing.SystemColors.Control : _BackColor;
             }
         }
-        System.Drawing.Color _BackColor = System.Drawing.SystemColors.Control;
+        System.Drawing.Color _BackColor = System.Drawing.SystemColors.Window;
         private bool _ReadOnly = false;
 
         #endregion
