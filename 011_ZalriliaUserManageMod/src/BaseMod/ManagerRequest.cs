@@ -601,6 +601,7 @@ namespace Zalrilia.UserManage.Mod.BaseMod
                 this._SortField = managerrequest._SortField;
                 this._SortOrder = managerrequest._SortOrder;
                 this._CreateOperatorName = managerrequest._CreateOperatorName;
+                this._CreateOperatorCode = managerrequest._CreateOperatorCode;
             }
 
         }
