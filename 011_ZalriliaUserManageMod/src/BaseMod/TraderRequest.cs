@@ -667,6 +667,7 @@ namespace Zalrilia.UserManage.Mod.BaseMod
                 this._SortField = traderrequest._SortField;
                 this._SortOrder = traderrequest._SortOrder;
                 this._CreateOperatorName = traderrequest._CreateOperatorName;
+                this._CreateOperatorCode = traderrequest._CreateOperatorCode;
             }
 
         }
