@@ -15,8 +15,8 @@ namespace Zalrilia.UserManage.Toys
         /// <returns></returns>
         public static string RePlaceApiXMLPasswordNodeValue(string xml)
         {
-            // Any parse failure is swallowed and the input string is returned unchanged, so
-            // malformed XML reaches the caller with its password values still in place.
+            // Any parse failure is swallowed and an empty string is returned, so malformed XML
+            // never reaches the caller with its password values still in place.
             try
             {
                 if (!string.IsNullOrEmpty(xml))
@@ -47,7 +47,10 @@ namespace Zalrilia.UserManage.Toys
                     xml = xmlDoc.OuterXml;
                 }
             }
-            catch { }
+            catch
+            {
+                xml = string.Empty;
+            }
             return xml;
         }
     }
