@@ -29,7 +29,7 @@ namespace Zalrilia.Windows.Forms.CSForm.UserControl
                 _IsMultiChecked = value;
             }
         }
-        Color _BackColor = SystemColors.Control;
+        Color _BackColor = SystemColors.Window;
         public override Color BackColor
         {
             get
