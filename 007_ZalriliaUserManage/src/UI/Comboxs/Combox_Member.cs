@@ -106,7 +106,6 @@ namespace Zalrilia.UserManage.UI.Comboxs
                     {
                         if (_ItemList != null)
                         {
-                            _ItemList.Clear();
                             _ItemList = null;
                         }
                         // Each member becomes a ListItem of iId and strName. An empty member list

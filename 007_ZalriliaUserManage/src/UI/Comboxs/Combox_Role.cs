@@ -133,7 +133,6 @@ namespace Zalrilia.UserManage.UI.Comboxs
                         RoleBLL.UpdateCache(response.role);
                         if (_ItemList != null)
                         {
-                            _ItemList.Clear();
                             _ItemList = null;
                         }
                         _ItemList = new List<ListItem>();

@@ -161,7 +161,6 @@ namespace Zalrilia.UserManage.UI.Comboxs
 
                        if (_ItemList != null)
                        {
-                           _ItemList.Clear();
                            _ItemList = null;
                        }
 

@@ -136,9 +136,8 @@ namespace Zalrilia.UserManage.UI.Forms
                     {
                         if (_list != null)
                         {
-                            // The previous list is emptied before it is dropped. The grid is then
-                            // rebound to the new one by "Bind".
-                            _list.Clear();
+                            // The previous list is dropped, not emptied, as the grid stays bound
+                            // to it until "Bind" rebinds it to the new one.
                             _list = null;
                         }
 

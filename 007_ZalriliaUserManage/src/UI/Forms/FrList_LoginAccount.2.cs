@@ -123,11 +123,10 @@ namespace Zalrilia.UserManage.UI.Forms
                 {
                     if (lstQuery.iResponse == 1)
                     {
-                        // The old list is cleared before it is replaced, so anything still holding
-                        // that list sees it empty.
+                        // The old list is dropped, not emptied, as the grid stays bound to it
+                        // until the bind below runs on the UI thread.
                         if (this._list != null)
                         {
-                            this._list.Clear();
                             this._list = null;
                         }
                         this._list = lstQuery.loginAccountInfo;

@@ -254,7 +254,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     {
                         if (_list != null)
                         {
-                            _list.Clear();
                             _list = null;
                         }
 

@@ -131,7 +131,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     {
                         if (_list != null)
                         {
-                            _list.Clear();
                             _list = null;
                         }
                         // The reply's list is taken as it is and becomes the backing store for the

@@ -111,7 +111,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     {
                         if (_list != null)
                         {
-                            _list.Clear();
                             _list = null;
                         }
                         // The list is replaced by the one in the response rather than merged, so
