@@ -1,6 +1,6 @@
 /*
  * Stand-in for ClientSDK.dll, the native SDK through which the program reaches its servers
- * (001_ZalriliaUserManageApiComm/src/APICommClass.cs). Built as libClientSDK.so; Mono maps the
+ * (src/Zalrilia.UserManage.ApiComm/APICommClass.cs). Built as libClientSDK.so; Mono maps the
  * decorated names (_Login@48, ...) to these functions through the <dllmap> in App.config.
  *
  * It is a network client of the stand-in server (stubs/Server) at the address AddLoginAgent gives.
