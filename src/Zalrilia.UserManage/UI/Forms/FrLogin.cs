@@ -344,7 +344,7 @@ namespace Zalrilia.UserManage.UI.Forms
                     default:
                         // -88 cannot be a case label here without changing the fallthrough; it
                         // maps to NoLogin, whose Content is null, so the shown code becomes 0.
-                        if (apidata.FunCode == -88)
+                        if (apidata.FunCode == (int)EN_Api_Data_FunCode.AutoLoginFail)
                         {
                             DoInvoke(this, new InvokeArgs("NoLogin", "登录失败", null));
                         }

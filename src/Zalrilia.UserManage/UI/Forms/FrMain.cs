@@ -269,7 +269,7 @@ namespace Zalrilia.UserManage.UI.Forms
             // has no case of its own in _Invoke, so it is handled by the base class.
             if (apidata == null) return; 
             
-            if (apidata.FunCode == -88)
+            if (apidata.FunCode == (int)ApiData.EN_Api_Data_FunCode.AutoLoginFail)
             {
                 Log.WriteLog("与服务器连接断开...");
             }
@@ -289,14 +289,14 @@ namespace Zalrilia.UserManage.UI.Forms
                 // suppresses repeated notices if the server sends the code again.
                 switch (apidata.FunCode)
                 {
-                    case 104:
+                    case (int)ApiData.EN_Api_Data_FunCode.Disconnect:
                         if (!_HasBeenKicked)
                         {
                             _HasBeenKicked = true;
                             DoInvoke(this, new InvokeArgs("ServiceDisConnected", null, apidata.Content));
                         }
                         break;
-                    case 103:
+                    case (int)ApiData.EN_Api_Data_FunCode.Other:
                         if (!_HasBeenKicked)
                         {
                             _HasBeenKicked = true;

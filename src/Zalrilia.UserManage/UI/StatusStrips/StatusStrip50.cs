@@ -160,12 +160,12 @@ namespace Zalrilia.UserManage.UI.StatusStrips
             {
                 // FunCode -88 marks the link as down; 100, 103 and 104 are ignored, and only then
                 // is ReturnCode 104 checked, which also marks it down.
-                case -88:
+                case (int)ApiData.EN_Api_Data_FunCode.AutoLoginFail:
                     InvokeProxy.Do(this, new InvokeArgs("NetConnected", null, false));
                     return; 
                 case 100:
-                case 103:
-                case 104:
+                case (int)ApiData.EN_Api_Data_FunCode.Other:
+                case (int)ApiData.EN_Api_Data_FunCode.Disconnect:
                     return;
             }
 
