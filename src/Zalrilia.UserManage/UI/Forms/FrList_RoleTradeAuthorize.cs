@@ -124,10 +124,10 @@ namespace Zalrilia.UserManage.UI.Forms
                 // Parse the reply only after the wait has ended, so an empty or failed reply still
                 // clears the busy state. A null result means nothing is bound and the grid keeps
                 // its old rows.
-                RoleTradeAuthorizeQueryResponse rErsponse = GoogleConvert.LoadProtoBuf<RoleTradeAuthorizeQueryResponse>(apidata.Content as byte[]);
-                if (rErsponse != null)
+                RoleTradeAuthorizeQueryResponse response = GoogleConvert.LoadProtoBuf<RoleTradeAuthorizeQueryResponse>(apidata.Content as byte[]);
+                if (response != null)
                 {
-                    if (rErsponse.iResponse == 1)
+                    if (response.iResponse == 1)
                     {
                         if (_list != null)
                         {
@@ -136,7 +136,7 @@ namespace Zalrilia.UserManage.UI.Forms
                         // The reply's list is taken as it is and becomes the backing store for the
                         // grid, GetRowCount and GetRowData. It may be null, and the row count is
                         // then 0.
-                        _list = rErsponse.roleTradeAuthorize;
+                        _list = response.roleTradeAuthorize;
                         // The BLL cache is refreshed from the same list, so other screens see the
                         // rows that were just loaded.
                         RoleTradeAuthorizeBLL.RefreshMods(_list);
@@ -145,7 +145,7 @@ namespace Zalrilia.UserManage.UI.Forms
                     }
                     else
                     {
-                        this.DoInvoke(this, new InvokeArgs("Error2", null, string.Format("{0}[{1}]", rErsponse.errorMsg, rErsponse.iResponse)));
+                        this.DoInvoke(this, new InvokeArgs("Error2", null, string.Format("{0}[{1}]", response.errorMsg, response.iResponse)));
                     }
                 }
             }
