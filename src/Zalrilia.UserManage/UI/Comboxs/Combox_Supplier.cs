@@ -84,8 +84,8 @@ namespace Zalrilia.UserManage.UI.Comboxs
 
             ApiDataEventArgs data = new ApiDataEventArgs(_SerialNumber);
             data.ServerType = (byte)ServerType.AccountServiceHost;//服务类型
-            data.MainType = (byte)5;//主类型码
-            data.MinType = (byte)1;//次类型码
+            data.MainType = 5;//主类型码
+            data.MinType = 1;//次类型码
 
             //返回协议
             SupplierQueryDel supplierQueryDel = new SupplierQueryDel();

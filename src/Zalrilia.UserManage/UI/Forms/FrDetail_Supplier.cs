@@ -136,10 +136,10 @@ namespace Zalrilia.UserManage.UI.Forms
                             ApiDataEventArgs data;
                             //发送api命令请求
                             data = new ApiDataEventArgs(_SerialNumber);
-                            data.ServerType = (byte)144;
+                            data.ServerType = 144;
 
                             //根据你的功能进行调整
-                            data.MainType = (byte)5;
+                            data.MainType = 5;
 
                             // The sub-type selects the server operation: 4 adds, 3 updates, 2
                             // deletes; replies are matched on the same codes.
@@ -160,10 +160,10 @@ namespace Zalrilia.UserManage.UI.Forms
                             //就可以给外部发送外部消息了
                             //发送api命令请求
                             data = new ApiDataEventArgs(_SerialNumber);
-                            data.ServerType = (byte)144;
+                            data.ServerType = 144;
                             //根据你的功能进行调整
-                            data.MainType = (byte)5;//supplier
-                            data.MinType = (byte)2;
+                            data.MainType = 5;//supplier
+                            data.MinType = 2;
                             //发送出去的日志数据
                             SupplierQueryDel req = new SupplierQueryDel();
                             // Delete sends only the id, taken from the record last shown.

@@ -183,7 +183,7 @@ namespace Zalrilia.UserManage.UI.Forms
                             ApiDataEventArgs t_argsDel = new ApiDataEventArgs(_SerialNumber);
                             t_argsDel.ServerType = (byte)ServerType.ACCOUNT_SERVER;
                             t_argsDel.MainType = 0x02;
-                            t_argsDel.MinType = (byte)0x02;
+                            t_argsDel.MinType = 0x02;
                             TradeAccountLoginInfoQueryDel t_DelMod = new TradeAccountLoginInfoQueryDel();
                             // Delete sends only the id and operator message. Field values and
                             // Validate are not used.

@@ -356,8 +356,8 @@ namespace Zalrilia.UserManage.UI.Forms
                             // The serial number lets OnApiCommResponsed ignore replies meant for
                             // other forms.
                             ApiDataEventArgs apiDataArgs = new Zalrilia.UserManage.ApiData.ApiDataEventArgs(_SerialNumber);
-                            apiDataArgs.ServerType = (byte)144;
-                            apiDataArgs.MainType = (byte)4;
+                            apiDataArgs.ServerType = 144;
+                            apiDataArgs.MainType = 4;
                             // Server type 144, main type 4; sub type 4 inserts, 3 updates and 2
                             // deletes, and the response check matches the same three codes.
                             apiDataArgs.MinType =(byte)(EditStatus==CSForm.EditStatus.Add? 4:3);   //TradeInterfaceInsertAndUpdateReq 新增/修改的类型号码是4/3。
@@ -370,9 +370,9 @@ namespace Zalrilia.UserManage.UI.Forms
                         case CSForm.EditStatus.Delete:
                             Enabled = false;
                             apiDataArgs = new Zalrilia.UserManage.ApiData.ApiDataEventArgs(_SerialNumber);
-                            apiDataArgs.ServerType = (byte)144;
-                            apiDataArgs.MainType = (byte)4;
-                            apiDataArgs.MinType = (byte)2;
+                            apiDataArgs.ServerType = 144;
+                            apiDataArgs.MainType = 4;
+                            apiDataArgs.MinType = 2;
                             TradeInterfaceQueryDel delreq = new Zalrilia.UserManage.Mod.AccountServiceHostProtocol.TradeInterfaceQueryDel();
                             // Delete sends only the id loaded by SetView.
                             delreq.id = _tempMod.id;

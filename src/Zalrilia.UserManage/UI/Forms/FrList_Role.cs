@@ -199,9 +199,9 @@ namespace Zalrilia.UserManage.UI.Forms
                         // The reply is matched on _SerialNumber. These three type bytes must equal
                         // the ones combined into funCode in OnApiCommResponsed.
                         ApiDataEventArgs aed = new ApiDataEventArgs(_SerialNumber);
-                        aed.ServerType = (byte)144;
-                        aed.MainType = (byte)3;
-                        aed.MinType = (byte)1;
+                        aed.ServerType = 144;
+                        aed.MainType = 3;
+                        aed.MinType = 1;
 
                         RoleQueryDel rqd = new RoleQueryDel();
 
