@@ -104,10 +104,6 @@ namespace Zalrilia.UserManage.UI.Comboxs
                     // Otherwise the current items stay.
                     if (rsp.errorMsg.ErrorCode == 0 && rsp.members != null)
                     {
-                        if (_ItemList != null)
-                        {
-                            _ItemList = null;
-                        }
                         // Each member becomes a ListItem of iId and strName. An empty member list
                         // leaves the box with no items.
                         _ItemList = new List<ListItem>();

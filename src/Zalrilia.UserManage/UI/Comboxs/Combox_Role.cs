@@ -131,10 +131,6 @@ namespace Zalrilia.UserManage.UI.Comboxs
                         // The shared role cache is refreshed before this control's list is
                         // rebuilt.
                         RoleBLL.UpdateCache(response.role);
-                        if (_ItemList != null)
-                        {
-                            _ItemList = null;
-                        }
                         _ItemList = new List<ListItem>();
                         foreach (Role r in response.role)
                         {

@@ -159,11 +159,6 @@ namespace Zalrilia.UserManage.UI.Comboxs
                        //缓存数据
                        SupplierBLL.UpdateCache(del.supplier);
 
-                       if (_ItemList != null)
-                       {
-                           _ItemList = null;
-                       }
-
                        _ItemList = new List<ListItem>();
                        foreach (var item in del.supplier)
                        {

@@ -134,13 +134,8 @@ namespace Zalrilia.UserManage.UI.Forms
                     // e.g. errorMsg "x" with iResponse 5 shows "x[5]".
                     if (comm.iResponse == 1)
                     {
-                        if (_list != null)
-                        {
-                            // The previous list is dropped, not emptied, as the grid stays bound
-                            // to it until "Bind" rebinds it to the new one.
-                            _list = null;
-                        }
-
+                        // The previous list is dropped, not emptied, as the grid stays bound
+                        // to it until "Bind" rebinds it to the new one.
                         // The reply's list is used directly and later saves edit it in place. If
                         // the reply carries no list, the form shows zero rows.
                         _list = comm.commonSeverInfo;

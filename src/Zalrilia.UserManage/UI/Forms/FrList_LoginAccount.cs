@@ -125,10 +125,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     {
                         // The old list is dropped, not emptied, as the grid stays bound to it
                         // until the bind below runs on the UI thread.
-                        if (this._list != null)
-                        {
-                            this._list = null;
-                        }
                         this._list = lstQuery.loginAccountInfo;
                         
                         //账户服务回调登录账号网络实体数据转化为工作账号

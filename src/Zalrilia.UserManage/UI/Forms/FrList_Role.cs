@@ -252,11 +252,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     // by the code in brackets, e.g. "x" with code 5 gives "x[5]".
                     if (rqr.iResponse == 1)
                     {
-                        if (_list != null)
-                        {
-                            _list = null;
-                        }
-
                         // The whole list is replaced by the server's list, not merged.
                         _list = rqr.role;
 

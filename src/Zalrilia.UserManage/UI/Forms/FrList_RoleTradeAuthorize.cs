@@ -129,10 +129,6 @@ namespace Zalrilia.UserManage.UI.Forms
                 {
                     if (response.iResponse == 1)
                     {
-                        if (_list != null)
-                        {
-                            _list = null;
-                        }
                         // The reply's list is taken as it is and becomes the backing store for the
                         // grid, GetRowCount and GetRowData. It may be null, and the row count is
                         // then 0.

@@ -213,10 +213,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     // and reports errorMsg with the code in brackets, e.g. "failed[3]".
                     if (useRsp.iResponse == 1)
                     {
-                        if (_list != null)
-                        {
-                            _list = null;
-                        }
                         // The reply's list becomes the row source itself, not a copy of it.
                         _list = useRsp.supplier;
                         // _Invoke below handles "Bind" by rebinding the grid from _list.

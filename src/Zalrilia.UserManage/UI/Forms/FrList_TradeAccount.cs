@@ -109,10 +109,6 @@ namespace Zalrilia.UserManage.UI.Forms
                 {
                     if (response.iResponse == (int)EnumResponse.Succeed)
                     {
-                        if (_list != null)
-                        {
-                            _list = null;
-                        }
                         // The list is replaced by the one in the response rather than merged, so
                         // rows added or edited locally since the last query are discarded.
                         _list = response.tradeAccountLoginInfo;

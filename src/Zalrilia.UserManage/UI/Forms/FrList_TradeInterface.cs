@@ -120,11 +120,6 @@ namespace Zalrilia.UserManage.UI.Forms
                     // reply keeps the old rows and reports errorMsg with the code, e.g. "msg[0]".
                     if (d.iResponse == 1)
                     {
-                        if (_list != null)
-                        {
-                            _list = null;
-                        }
-
                         _list = d.tradeInterface ?? new List<TradeInterface>();
                         // The refreshed list is handed to TradeInterfaceBLL before the grid is
                         // rebound.
