@@ -1,7 +1,7 @@
-// Stand-in for the SMS gateway on the internet that DCOM_SMS (006) calls. DCOM_SMS reaches it as an
-// HTTP proxy (http_proxy=http://127.0.0.1:PORT): it takes the gateway's send and balance requests,
-// decodes their GB2312 query, records each message and answers in the gateway's "name=value" form;
-// a message with no destination number is refused with "num=0".
+// Stand-in for the SMS gateway on the internet that DCOM_SMS (src/DCOM_SMSModule) calls. DCOM_SMS
+// reaches it as an HTTP proxy (http_proxy=http://127.0.0.1:PORT): it takes the gateway's send and
+// balance requests, decodes their GB2312 query, records each message and answers in the gateway's
+// "name=value" form; a message with no destination number is refused with "num=0".
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
