@@ -51,7 +51,7 @@ namespace Zalrilia.UserManage.ApiComm
         [DllImport("ClientSDK.dll", EntryPoint = "_Subscriber@4", CharSet = CharSet.Ansi)]
         public static extern Boolean Subscriber(byte ucServersType);
 
-        [DllImport("ClientSDK.dll", EntryPoint = "_UnSubscriber@12", CharSet = CharSet.Ansi)]
+        [DllImport("ClientSDK.dll", EntryPoint = "_UnSubscriber@4", CharSet = CharSet.Ansi)]
         public static extern Boolean UnSubscriber(byte ucServersType);
 
         [DllImport("ClientSDK.dll", EntryPoint = "_UnSubscriberAll@4", CharSet = CharSet.Ansi)]

@@ -49,14 +49,17 @@ namespace Zalrilia.Windows.Forms.CSForm
             {
                 // A second registration for the same control is ignored and keeps the first
                 // handler.
-                if (!_InvokeProxys.ContainsKey(c))
+                lock (_InvokeProxys)
                 {
-                    c.Disposed += new EventHandler(c_Disposed);
-                    _InvokeProxys.Add(c, new InvokeProxy(c, invokeEvent));
-                    // The window is made now, on the creating thread: Mono tells a control's
-                    // thread apart only once it has a window, so Do then marshals replies that
-                    // arrive before the control is first shown.
-                    IntPtr handle = c.Handle;
+                    if (!_InvokeProxys.ContainsKey(c))
+                    {
+                        c.Disposed += new EventHandler(c_Disposed);
+                        _InvokeProxys.Add(c, new InvokeProxy(c, invokeEvent));
+                        // The window is made now, on the creating thread: Mono tells a control's
+                        // thread apart only once it has a window, so Do then marshals replies that
+                        // arrive before the control is first shown.
+                        IntPtr handle = c.Handle;
+                    }
                 }
             }
         }
@@ -68,9 +71,12 @@ namespace Zalrilia.Windows.Forms.CSForm
         static void c_Disposed(object sender, EventArgs e)
         {
             Control c = sender as Control;
-            if (c!=null && _InvokeProxys.ContainsKey(c))
+            lock (_InvokeProxys)
             {
-                _InvokeProxys.Remove(c);
+                if (c!=null && _InvokeProxys.ContainsKey(c))
+                {
+                    _InvokeProxys.Remove(c);
+                }
             }
         }
 
@@ -84,9 +90,20 @@ namespace Zalrilia.Windows.Forms.CSForm
             {
                 if (c != null && !c.IsDisposed)
                 {
-                    if (_InvokeProxys.ContainsKey(c))
+                    // The entry is looked up under the lock that guards registration and
+                    // dispose on the UI thread; the call itself runs outside it, since Invoke
+                    // waits for that thread.
+                    InvokeProxy proxy = null;
+                    lock (_InvokeProxys)
                     {
-                        _InvokeProxys[c].Do(e);
+                        if (_InvokeProxys.ContainsKey(c))
+                        {
+                            proxy = _InvokeProxys[c];
+                        }
+                    }
+                    if (proxy != null)
+                    {
+                        proxy.Do(e);
                     }
                 }
             }

@@ -87,6 +87,22 @@ namespace ZalriliaUserManage.Tests
                     Ui.WaitFor(() => screen.Enabled && Ui.Field<List<indicator_info>>(screen, "_list").Exists(i => i.name == "净持仓指标"), "the edited indicator");
                     Assert.Equal(3, Ui.Field<List<indicator_info>>(screen, "_list").Count);
                     Assert.Equal(15u, Ui.Field<List<indicator_info>>(screen, "_list").Single(i => i.code == "NP01").interval);
+
+                    // With the link gone, a create that cannot be sent is reported and releases the dialog.
+                    messages = dialogs.Messages.Count;
+                    bool released = false;
+                    dialogs.Next<FrDialog_EditIndicator>(d =>
+                    {
+                        Ui.WaitFor(() => d.Enabled, "the instruments");
+                        Zalrilia.UserManage.ApiComm.ApiComm.DefaultApiComm.LoginOut();
+                        Fill(d, "SN01", "未发送", 1);
+                        released = d.Enabled;
+                        d.Enabled = true;
+                        d.Close();
+                    });
+                    Click(screen, ToolButtonType.Add);
+                    Assert.True(released);
+                    Assert.Contains("请求失败", dialogs.Messages[messages]);
                 }
                 main.Dispose();
             });

@@ -33,12 +33,12 @@ namespace ZalriliaUserManage.Tests
                         Ui.Field<System.Windows.Forms.TextBox>(added, "tx_ServerName").Text = "备用服务器";
                         var ip = Ui.Field<List<Uc_IPEditer>>(Ui.Field<Uc_IPsEditer>(added, "uc_IPsEditer1"), "_IPUcList").First();
                         Ui.Field<System.Windows.Forms.TextBox>(ip, "tx_IP").Text = "127.0.0.2";
-                        Ui.Field<System.Windows.Forms.TextBox>(ip, "tx_Port").Text = "9600";
+                        Ui.Field<System.Windows.Forms.TextBox>(ip, "tx_Port").Text = "40000";
                         Ui.Call(d, "button_OK1_Click", null, System.EventArgs.Empty);
                     });
                     Ui.Call(login, "lk_EditServers_LinkClicked", null, null);
                     Assert.Equal(new[] { "本机", "备用服务器" }, ItemTexts(Ui.Field<Combox_Servers>(login, "combox_Servers1")));
-                    Assert.Equal(9600, LoginConfigBLL.ReadMod().Servers[1].IPs[0].Port);
+                    Assert.Equal(40000, LoginConfigBLL.ReadMod().Servers[1].IPs[0].Port);
                 }
                 login.Dispose();
             }));

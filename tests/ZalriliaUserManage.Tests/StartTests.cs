@@ -24,7 +24,7 @@ namespace ZalriliaUserManage.Tests
             try
             {
                 var mod = LoginConfigBLL.ReadMod();
-                mod.Servers[0].IPs[0].Port = (short)StandIn.Port;
+                mod.Servers[0].IPs[0].Port = StandIn.Port;
                 mod.Users = new List<string>();
                 mod.CheckedServer = mod.Servers[0].ID;
                 LoginConfigBLL.WriteMod(mod);

@@ -115,7 +115,7 @@ namespace Zalrilia.UserManage.Mod.BaseMod
             /// <summary>
             /// 端口号
             /// </summary>
-            private short _Port;
+            private int _Port;
             /// <summary>
             /// 网络类型
             /// </summary>
@@ -141,11 +141,7 @@ namespace Zalrilia.UserManage.Mod.BaseMod
                 get { return _Address; }
                 set { _Address = value; }
             }
-            /// <summary>
-            /// A short holds -32768 to 32767, so Port cannot store the upper half of the 0–65535
-            /// TCP/UDP port range as a positive number.
-            /// </summary>
-            public short Port
+            public int Port
             {
                 get { return _Port; }
                 set { _Port = value; }

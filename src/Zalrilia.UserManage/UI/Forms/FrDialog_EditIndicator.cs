@@ -314,11 +314,13 @@ namespace Zalrilia.UserManage.UI.Forms
                     indicator_inforeq.indicators = mod;
                     request.Content = GoogleConvert.ToProtoBuf(indicator_inforeq);
 
+                    // As in OnShown, a failed send re-enables the form at once.
                     Enabled = false;
-                    // The request result is not checked here, unlike in OnShown. If the send
-                    // fails, the form stays disabled until a response or an "Error2" invoke
-                    // re-enables it.
-                    ApiComm.ApiComm.DefaultApiComm.Request(request);
+                    if (!ApiComm.ApiComm.DefaultApiComm.Request(request))
+                    {
+                        FrMessageBox.ShowError(this, "请求失败，无法发送到服务端");
+                        Enabled = true;
+                    }
                     break;
                 case false:
                     var req = new ApiDataEventArgs(_SerialNumber);
@@ -348,7 +350,11 @@ namespace Zalrilia.UserManage.UI.Forms
                     req.Content = GoogleConvert.ToProtoBuf(updata_indicator);
 
                     Enabled = false;
-                    ApiComm.ApiComm.DefaultApiComm.Request(req);
+                    if (!ApiComm.ApiComm.DefaultApiComm.Request(req))
+                    {
+                        FrMessageBox.ShowError(this, "请求失败，无法发送到服务端");
+                        Enabled = true;
+                    }
                     break;
             }
         }

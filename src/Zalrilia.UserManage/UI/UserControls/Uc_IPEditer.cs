@@ -87,8 +87,7 @@ namespace Zalrilia.UserManage.UI.UserControls
             }
             LoginConfigMod.IP ip = new LoginConfigMod.IP();
             ip.Address = tx_IP.Text.Trim();
-            // Port text is converted to int first, then narrowed to the 16-bit short field.
-            ip.Port = (short)Toys.Convert.ToInt(tx_Port.Text.Trim());
+            ip.Port = Toys.Convert.ToInt(tx_Port.Text.Trim());
             ip.NetType = combox_NetType1.SelectedNetType;
             return ip;
         }
