@@ -80,6 +80,26 @@ namespace ZalriliaUserManage.Tests
                     main.Dispose();
                 });
             }
+
+            // A drop while a dialog is open ends the main window's own loop too.
+            var third = StandIn.StartServer();
+            Assert.Equal(LoginProgressArgs.LoginProgesses.Sucess, StandIn.Login("admin", "123456", third.Port).LoginProgess);
+            Ui.Run(() =>
+            {
+                var main = new FrMain();
+                using (var dialogs = new Dialogs())
+                {
+                    dialogs.Next<FrDetail_Role>(d => third.Stop());
+                    main.Shown += (s, e) => main.BeginInvoke(new Action(() =>
+                    {
+                        main.ShowForm(MenuFactory.DefaultMenuFactory.FindModByID(MenuID.Role));
+                        LoginAccountTests.Click(main.MdiChildren.OfType<FrList_Role>().Single(), Zalrilia.Windows.Forms.CSForm.ToolButtonType.Add);
+                    }));
+                    Application.Run(main);
+                    Assert.Contains(dialogs.Messages, m => m.Contains("与服务器的连接已断开"));
+                    Assert.True(main.IsReLoadFrLogin);
+                }
+            });
         }
     }
 }

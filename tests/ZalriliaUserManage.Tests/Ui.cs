@@ -26,6 +26,8 @@ namespace ZalriliaUserManage.Tests
                 finally { Application.ThreadException -= onError; }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            // A loop that never ends fails its test without holding the run open.
+            thread.IsBackground = true;
             thread.Start();
             Assert.True(thread.Join(60000), "the UI test did not finish");
             if (error != null)

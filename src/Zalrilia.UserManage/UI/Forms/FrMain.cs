@@ -404,6 +404,32 @@ namespace Zalrilia.UserManage.UI.Forms
             }
         }
 
+        /// <summary>
+        /// Under Mono an exit made while a dialog's loop runs ends only that loop, and the main
+        /// window's loop then waits on with no window. So open dialogs are ended first and the
+        /// exit runs from the main loop once none is left. False when no dialog is open.
+        /// </summary>
+        private bool ExitAfterDialogs()
+        {
+            Form[] dialogs = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray();
+            if (dialogs.Length == 0) return false;
+            foreach (Form dialog in dialogs)
+            {
+                dialog.DialogResult = DialogResult.Cancel;
+            }
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                if (Application.OpenForms.Cast<Form>().Any(f => f.Modal)) return;
+                timer.Dispose();
+                Application.Exit();
+                this.Close();
+            };
+            timer.Start();
+            return true;
+        }
+
         protected override void _Invoke(object sender, InvokeArgs e)
         {
             try
@@ -429,6 +455,7 @@ namespace Zalrilia.UserManage.UI.Forms
 
                         // Exit is requested first and Close after it. Because _ClosingTip is
                         // already false, neither step prompts the user.
+                        if (ExitAfterDialogs()) break;
                         Application.Exit();
 
                         this.Close();
@@ -444,6 +471,7 @@ namespace Zalrilia.UserManage.UI.Forms
                         // user-confirmed exit clears it in OnFormClosing.
                         IsReLoadFrLogin = true; 
                         
+                        if (ExitAfterDialogs()) break;
                         Application.Exit();
 
                         this.Close();
